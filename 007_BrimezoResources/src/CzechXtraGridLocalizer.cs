@@ -3,7 +3,7 @@ using DevExpress.XtraGrid.Localization;
 namespace Brimezo.Resources
 {
     /// <summary>
-    /// Grid captions used when language id 1036 is switched on in ResHelper.SwitchLanguage.
+    /// Grid captions used when language id 1029 is switched on in ResHelper.SwitchLanguage.
     /// </summary>
     public class CzechXtraGridLocalizer : GridLocalizer
     {

@@ -106,7 +106,7 @@ namespace Brimezo.Resources
             #region Localizers
 
             //DevExpress
-            if (languageId == "1036")
+            if (languageId == "1029")
             {
                 GridLocalizer.Active = new CzechXtraGridLocalizer();
             }
@@ -116,7 +116,7 @@ namespace Brimezo.Resources
                 GridLocalizer.Active = new SlovakXtraGridLocalizer();
             }
 
-            if (languageId != "1051" && languageId != "1036")
+            if (languageId != "1051" && languageId != "1029")
             {
                 GridLocalizer.Active = null;
             }
