@@ -6,7 +6,6 @@ using System.Data;
 using System.Reflection;
 using Brimezo.SystemUtils;
 using Brimezo.SystemUtils.Exceptions;
-using Brimezo.SystemUtils.Tools;
 using Brimezo.Resources;
 
 namespace Brimezo.DataAccess

@@ -155,7 +155,7 @@ namespace Brimezo.DataAccess
 
 			if (connection.State != System.Data.ConnectionState.Open)
 				return false;
-			if (CrRes == SqlCeCreationResult.NewFile)
+			if (CrRes == SqlCeCreationResult.CreatedNew)
 			{
 				// The shared script runs first and its result is not checked; only the
 				// database-specific script sets the return value.

@@ -19,11 +19,11 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
                 // participant kinds falls through to the question-mark label instead of throwing.
                 switch ((InsuranceEventParticipantType)ParticipantType)
                 {
-                    case InsuranceEventParticipantType.Aggrieved:
+                    case InsuranceEventParticipantType.aggrieved:
                         return ResHelper.GetString("insurance.aggrieved");
-                    case InsuranceEventParticipantType.Guilty:
+                    case InsuranceEventParticipantType.guilty:
                         return ResHelper.GetString("insurance.guilty");
-                    case InsuranceEventParticipantType.Witness:
+                    case InsuranceEventParticipantType.witness:
                         return ResHelper.GetString("insurance.witness");
                     default:
                         return "?";
@@ -74,17 +74,17 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
                 // question-mark label, so adding a new movement kind needs a new case here.
                 switch ((DETMoving)DailyEvidenceKindOf)
                 {
-                    case DETMoving.Outcome:
+                    case DETMoving.CurrentMinus:
                         return ResHelper.GetString("detmenu.outcome");
-                    case DETMoving.Income:
+                    case DETMoving.CurrentPlus:
                         return ResHelper.GetString("detmenu.income");
-                    case DETMoving.Saving:
+                    case DETMoving.SavingPlus:
                         return ResHelper.GetString("detmenu.saving");
-                    case DETMoving.SavingOut:
+                    case DETMoving.SavingMinus:
                         return ResHelper.GetString("detmenu.savingout");
-                    case DETMoving.PayOff:
+                    case DETMoving.LoanMinus:
                         return ResHelper.GetString("dailyevidence.payoff");
-                    case DETMoving.LoanDrawdown:
+                    case DETMoving.LoanPlus:
                         // The resource key is spelled exactly as stored in the resources; changing
                         // the spelling here alone would break the lookup.
                         return ResHelper.GetString("dailyevidence.loandowndrown");

@@ -29,13 +29,13 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
       {
         switch ((EraTypes) BudgetType)
         {
-          case EraTypes.Monthly:
+          case EraTypes.monthly:
             return ResHelper.GetString("app.monthly");
-          case EraTypes.Quarterly:
+          case EraTypes.quarterly:
             return ResHelper.GetString("app.quarterly");
-          case EraTypes.HalfYearly:
+          case EraTypes.halfyearly:
             return ResHelper.GetString("app.halfyearly");
-          case EraTypes.Yearly:
+          case EraTypes.yearly:
             return ResHelper.GetString("app.yearly");
           default:
             return string.Empty;
@@ -56,15 +56,15 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
         // EraTypes values matching the stored numbers.
         switch (BudgetType)
         {
-          case (int)EraTypes.Monthly: //měsíční
+          case (int)EraTypes.monthly: //měsíční
             return string.Format("{0} {1}", GetMonthName(), Year);
-          case (int) EraTypes.Quarterly:
+          case (int) EraTypes.quarterly:
             // The quarter number is passed as an argument for the localized format string
             // app.quarter.
             return string.Format("{0} {1}", ResHelper.GetString("app.quarter", Era.ToString()), Year);
-          case (int) EraTypes.HalfYearly: // půlroční
+          case (int) EraTypes.halfyearly: // půlroční
             return string.Format("{0}. {1} {2}", Era, ResHelper.GetString("app.halfyearly"), Year);
-          case (int) EraTypes.Yearly:
+          case (int) EraTypes.yearly:
             return Year.ToString();
           default:
             return string.Empty;
@@ -117,14 +117,14 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
     {
       switch ((EraTypes)BudgetType)
       {
-        case EraTypes.Monthly:
+        case EraTypes.monthly:
           // For a monthly budget, an Era outside 1 to 12 throws ArgumentOutOfRangeException.
           return new DateTime(Year, Era, 1);
-        case EraTypes.Quarterly:
+        case EraTypes.quarterly:
           return DateTimeUtils.FirstDateOfQuarter(Era, Year);
-        case EraTypes.HalfYearly:
+        case EraTypes.halfyearly:
           return DateTimeUtils.FirstDateOfHalfYear(Era, Year);
-        case EraTypes.Yearly:
+        case EraTypes.yearly:
           return new DateTime(Year, 1, 1);
         default:
           return DateTime.MinValue;
@@ -139,15 +139,15 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
     {
       switch ((EraTypes)BudgetType)
       {
-        case EraTypes.Monthly:
+        case EraTypes.monthly:
           // DaysInMonth accounts for leap years, so February 2024 gives 29.
           int days = DateTime.DaysInMonth(Year, Era);
           return new DateTime(Year, Era, days);
-        case EraTypes.Quarterly:
+        case EraTypes.quarterly:
           return DateTimeUtils.LastDateOfQuarter(Era, Year);
-        case EraTypes.HalfYearly:
+        case EraTypes.halfyearly:
           return DateTimeUtils.LastDateOfHalfYear(Era, Year);
-        case EraTypes.Yearly:
+        case EraTypes.yearly:
           return new DateTime(Year, 12, 31);
         default:
           return DateTime.MinValue;

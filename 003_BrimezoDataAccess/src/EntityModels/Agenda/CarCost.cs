@@ -32,30 +32,30 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
             {
                 switch ((TransportCostType)CostType)
                 {
-                    case TransportCostType.Maintenance:
+                    case TransportCostType.maintenance:
                         return ResHelper.GetString("trancost.maintenance");
 
-                    case TransportCostType.Repair:
+                    case TransportCostType.repair:
                         return ResHelper.GetString("trancost.repair");
 
-                    case TransportCostType.Condict:
+                    case TransportCostType.mandatoryInsurance:
                         return ResHelper.GetString("trancost.compulsory");
 
-                    case TransportCostType.Collision:
+                    case TransportCostType.collisionInsurance:
                         return ResHelper.GetString("trancost.collision");
 
-                    case TransportCostType.Cleaning:
+                    case TransportCostType.cleaning:
                         // These two keys start with "transcost." while the others start with
                         // "trancost."; the resource file must contain them spelt exactly as here.
                         return ResHelper.GetString("transcost.cleaning");
 
-                    case TransportCostType.Control:
+                    case TransportCostType.control:
                         return ResHelper.GetString("transcost.control");
 
-                    case TransportCostType.Fee:
+                    case TransportCostType.fee:
                         return ResHelper.GetString("trancost.fee");
 
-                    case TransportCostType.Other:
+                    case TransportCostType.other:
                         return ResHelper.GetString("trancost.other");
                 }
                 return string.Empty;

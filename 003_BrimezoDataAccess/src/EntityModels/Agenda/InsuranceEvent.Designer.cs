@@ -112,13 +112,13 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
 
                 switch ((InsuranceObjectType)this.ObjectSource)
                 {
-                    case InsuranceObjectType.Person:
+                    case InsuranceObjectType.person:
                         return Resources.ResHelper.GetString("insurance.person");
                         
-                    case InsuranceObjectType.Transport:
+                    case InsuranceObjectType.transport:
                         return Resources.ResHelper.GetString("insurance.transport");
 
-                    case InsuranceObjectType.Realstate:
+                    case InsuranceObjectType.realestate:
                         return Resources.ResHelper.GetString("insurance.realestate");
                 }                
                 return string.Empty;

@@ -32,35 +32,35 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
                 // not to the "Other" text.
                 switch ((RealEstateCostType)this.CostType)
                 {
-                    case RealEstateCostType.Rent:
+                    case RealEstateCostType.rent:
                         return ResHelper.GetString("escost.rent");
-                    case RealEstateCostType.Electricity:
+                    case RealEstateCostType.electricity:
                         return ResHelper.GetString("escost.electricity");
-                    case RealEstateCostType.Gas:
+                    case RealEstateCostType.gas:
                         return ResHelper.GetString("escost.gas");
-                    case RealEstateCostType.Water:
+                    case RealEstateCostType.water:
                         return ResHelper.GetString("escost.water");
-                    case RealEstateCostType.Heating:
+                    case RealEstateCostType.heating:
                         return ResHelper.GetString("escost.heating");
-                    case RealEstateCostType.Scavengery:
+                    case RealEstateCostType.scavengery:
                         return ResHelper.GetString("escost.scavengery");
-                    case RealEstateCostType.Media:
+                    case RealEstateCostType.media:
                         return ResHelper.GetString("escost.media");
-                    case RealEstateCostType.Service:
+                    case RealEstateCostType.services:
                         return ResHelper.GetString("escost.service");
-                    case RealEstateCostType.Parking:
+                    case RealEstateCostType.parking:
                         return ResHelper.GetString("escost.parking");
-                    case RealEstateCostType.Repairs:
+                    case RealEstateCostType.repairs:
                         return ResHelper.GetString("escost.repairs");
-                    case RealEstateCostType.Tax:
+                    case RealEstateCostType.tax:
                         return ResHelper.GetString("escost.tax");
-                    case RealEstateCostType.Insurance:
+                    case RealEstateCostType.insurance:
                         return ResHelper.GetString("escost.insurance");
-                    case RealEstateCostType.Cleaning:
+                    case RealEstateCostType.cleaning:
                         return ResHelper.GetString("escost.cleaning");
                     // "Other" reads the "trancost.other" resource key rather than one under
                     // "escost.". Renaming that key elsewhere changes this label too.
-                    case RealEstateCostType.Other:
+                    case RealEstateCostType.other:
                         return ResHelper.GetString("trancost.other");
 
                 }
