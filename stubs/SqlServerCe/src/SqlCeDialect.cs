@@ -22,15 +22,13 @@ namespace System.Data.SqlServerCe
 		};
 
 		private static readonly Regex deleteWithoutFrom = new Regex(@"^\s*DELETE\s+(?!FROM\b)", RegexOptions.IgnoreCase);
-		private static readonly Regex selectTop = new Regex(@"^(\s*SELECT\s+)TOP\s*(?:\(\s*(\d+)\s*\)|(\d+))\s", RegexOptions.IgnoreCase);
 		private static readonly Regex tableDefinition = new Regex(@"^\s*(CREATE\s+TABLE|ALTER\s+TABLE)\b", RegexOptions.IgnoreCase);
 		private static readonly Regex textType = new Regex(@"(?<=(?:^|[\w\]])\s+)(nvarchar|nchar|ntext|varchar|char|text)\b(\s*\(\s*\d+\s*\))?", RegexOptions.IgnoreCase);
-		private static readonly Regex getDate = new Regex(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
 
 		/// <summary>
-		/// The SQLite form of one statement: N'..' literals lose the N, DELETE gets its FROM, TOP n
-		/// becomes LIMIT n, GETDATE() the local time, and text columns of a table definition compare
-		/// without regard to case as in SQL Server Compact. Quoted texts and [names] stay as they are.
+		/// The SQLite form of one statement: DELETE gets its FROM, and the text columns of a table
+		/// definition compare without regard to case as in SQL Server Compact. Quoted texts and [names]
+		/// stay as they are.
 		/// </summary>
 		internal static string Translate(string sql)
 		{
@@ -62,12 +60,6 @@ namespace System.Data.SqlServerCe
 						}
 						end++;
 					}
-					// The N of N'..' is the last character of the plain text before the literal.
-					if (c == '\'' && plain.Length > 0 && (plain[plain.Length - 1] == 'N' || plain[plain.Length - 1] == 'n')
-						&& (plain.Length == 1 || !IsNameChar(plain[plain.Length - 2])))
-					{
-						plain.Length--;
-					}
 					result.Append(TranslatePlain(plain.ToString(), definition));
 					plain.Clear();
 					result.Append(sql, i, Math.Min(end + 1, sql.Length) - i);
@@ -80,28 +72,12 @@ namespace System.Data.SqlServerCe
 				}
 			}
 			result.Append(TranslatePlain(plain.ToString(), definition));
-			string text = deleteWithoutFrom.Replace(result.ToString(), "DELETE FROM ", 1);
-			Match top = selectTop.Match(text);
-			if (top.Success)
-			{
-				text = top.Groups[1].Value + text.Substring(top.Length) + " LIMIT " + (top.Groups[2].Success ? top.Groups[2].Value : top.Groups[3].Value);
-			}
-			return text;
-		}
-
-		private static bool IsNameChar(char c)
-		{
-			return Char.IsLetterOrDigit(c) || c == '_' || c == '@' || c == ']';
+			return deleteWithoutFrom.Replace(result.ToString(), "DELETE FROM ", 1);
 		}
 
 		private static string TranslatePlain(string text, bool definition)
 		{
-			text = getDate.Replace(text, "strftime('%Y-%m-%d %H:%M:%f','now','localtime')");
-			if (definition)
-			{
-				text = textType.Replace(text, "$0 COLLATE NOCASE");
-			}
-			return text;
+			return definition ? textType.Replace(text, "$0 COLLATE NOCASE") : text;
 		}
 
 		/// <summary>

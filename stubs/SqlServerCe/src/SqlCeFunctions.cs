@@ -1,5 +1,5 @@
 // Part of the stand-in for SQL Server Compact 3.5: SQL Server Compact compares text without regard to
-// case, for all letters; SQLite's NOCASE, LIKE, lower() and upper() know only ASCII. These SQLite
+// case, for all letters; SQLite's NOCASE, LIKE and lower() know only ASCII. These SQLite
 // functions, registered for every connection, fold the case of Czech, Slovak and all other letters.
 using System;
 using System.Collections.Generic;
@@ -26,7 +26,6 @@ namespace System.Data.SqlServerCe
 					SqliteFunction.RegisterFunction(typeof(NoCaseCollation));
 					SqliteFunction.RegisterFunction(typeof(LikeFunction));
 					SqliteFunction.RegisterFunction(typeof(LowerFunction));
-					SqliteFunction.RegisterFunction(typeof(UpperFunction));
 					registered = true;
 				}
 			}
@@ -45,8 +44,7 @@ namespace System.Data.SqlServerCe
 		}
 
 		/// <summary>
-		/// The LIKE operator: % and _ wildcards, [set] and [^set] as in SQL Server Compact, an optional
-		/// escape character, and no regard to case.
+		/// The LIKE operator: % and _ wildcards, an optional escape character, and no regard to case.
 		/// </summary>
 		[SqliteFunction(Name = "like", Arguments = -1, FuncType = FunctionType.Scalar)]
 		private sealed class LikeFunction : SqliteFunction
@@ -92,14 +90,6 @@ namespace System.Data.SqlServerCe
 					{
 						result.Append('.');
 					}
-					else if (c == '[' && pattern.IndexOf(']', i + 1) > i + 1)
-					{
-						int end = pattern.IndexOf(']', i + 1);
-						string set = pattern.Substring(i + 1, end - i - 1);
-						bool negated = set.StartsWith("^", StringComparison.Ordinal);
-						result.Append(negated ? "[^" : "[").Append(set.Substring(negated ? 1 : 0).Replace("\\", "\\\\").Replace("[", "\\[")).Append(']');
-						i = end;
-					}
 					else
 					{
 						result.Append(Regex.Escape(c.ToString()));
@@ -116,16 +106,6 @@ namespace System.Data.SqlServerCe
 			public override object Invoke(object[] args)
 			{
 				return args[0] == null || args[0] is DBNull ? null : Convert.ToString(args[0], CultureInfo.InvariantCulture).ToLowerInvariant();
-			}
-		}
-
-		/// <summary>upper() for all letters.</summary>
-		[SqliteFunction(Name = "upper", Arguments = 1, FuncType = FunctionType.Scalar)]
-		private sealed class UpperFunction : SqliteFunction
-		{
-			public override object Invoke(object[] args)
-			{
-				return args[0] == null || args[0] is DBNull ? null : Convert.ToString(args[0], CultureInfo.InvariantCulture).ToUpperInvariant();
 			}
 		}
 	}

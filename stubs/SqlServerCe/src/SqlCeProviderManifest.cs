@@ -31,23 +31,14 @@ namespace System.Data.SqlServerCe
 			switch (name)
 			{
 				case "nvarchar":
-				case "nchar":
 					int length;
 					return TryGetInt(storeType, "MaxLength", out length)
-						? TypeUsage.CreateStringTypeUsage(edmType, true, name == "nchar", length)
-						: TypeUsage.CreateStringTypeUsage(edmType, true, name == "nchar");
+						? TypeUsage.CreateStringTypeUsage(edmType, true, false, length)
+						: TypeUsage.CreateStringTypeUsage(edmType, true, false);
 				case "ntext":
 					return TypeUsage.CreateStringTypeUsage(edmType, true, false);
-				case "varbinary":
-				case "binary":
-					int size;
-					return TryGetInt(storeType, "MaxLength", out size)
-						? TypeUsage.CreateBinaryTypeUsage(edmType, name == "binary", size)
-						: TypeUsage.CreateBinaryTypeUsage(edmType, name == "binary");
 				case "image":
 					return TypeUsage.CreateBinaryTypeUsage(edmType, false);
-				case "rowversion":
-					return TypeUsage.CreateBinaryTypeUsage(edmType, true, 8);
 				case "numeric":
 					int precision, scale;
 					return TryGetInt(storeType, "Precision", out precision) && TryGetInt(storeType, "Scale", out scale)
@@ -69,8 +60,6 @@ namespace System.Data.SqlServerCe
 			}
 			int length;
 			bool bounded = TryGetInt(edmType, "MaxLength", out length);
-			Facet fixedFacet;
-			bool fixedLength = edmType.Facets.TryGetValue("FixedLength", false, out fixedFacet) && fixedFacet.Value is bool && (bool)fixedFacet.Value;
 			switch (primitive.PrimitiveTypeKind)
 			{
 				case PrimitiveTypeKind.Boolean: return Store("bit");
@@ -92,13 +81,9 @@ namespace System.Data.SqlServerCe
 					{
 						return TypeUsage.CreateStringTypeUsage(StoreTypeNameToStorePrimitiveType["ntext"], true, false);
 					}
-					return TypeUsage.CreateStringTypeUsage(StoreTypeNameToStorePrimitiveType[fixedLength ? "nchar" : "nvarchar"], true, fixedLength, length);
+					return TypeUsage.CreateStringTypeUsage(StoreTypeNameToStorePrimitiveType["nvarchar"], true, false, length);
 				case PrimitiveTypeKind.Binary:
-					if (!bounded || length > 8000)
-					{
-						return TypeUsage.CreateBinaryTypeUsage(StoreTypeNameToStorePrimitiveType["image"], false);
-					}
-					return TypeUsage.CreateBinaryTypeUsage(StoreTypeNameToStorePrimitiveType[fixedLength ? "binary" : "varbinary"], fixedLength, length);
+					return TypeUsage.CreateBinaryTypeUsage(StoreTypeNameToStorePrimitiveType["image"], false);
 				default:
 					throw new NotSupportedException("The type " + primitive.PrimitiveTypeKind + " has no store type.");
 			}
@@ -134,7 +119,7 @@ namespace System.Data.SqlServerCe
 
 		public override string EscapeLikeArgument(string argument)
 		{
-			return argument.Replace("~", "~~").Replace("%", "~%").Replace("_", "~_").Replace("[", "~[");
+			return argument.Replace("~", "~~").Replace("%", "~%").Replace("_", "~_");
 		}
 	}
 }

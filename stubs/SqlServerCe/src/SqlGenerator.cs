@@ -22,8 +22,6 @@ namespace System.Data.SqlServerCe
 	/// </remarks>
 	internal sealed class SqlGenerator
 	{
-		private const string DateFormat = "'%Y-%m-%d %H:%M:%f'";
-
 		private readonly List<SqlCeParameter> parameters = new List<SqlCeParameter>();
 		private readonly Dictionary<string, object> variables = new Dictionary<string, object>();
 		private int aliasCount;
@@ -333,9 +331,6 @@ namespace System.Data.SqlServerCe
 				case "Sum":
 					name = "SUM";
 					break;
-				case "Avg":
-					name = "AVG";
-					break;
 				case "Max":
 				case "Min":
 					name = function.Function.Name.ToUpperInvariant();
@@ -641,48 +636,10 @@ namespace System.Data.SqlServerCe
 				case "Year": return DatePart("%Y", a[0]);
 				case "Month": return DatePart("%m", a[0]);
 				case "Day": return DatePart("%d", a[0]);
-				case "Hour": return DatePart("%H", a[0]);
-				case "Minute": return DatePart("%M", a[0]);
-				case "Second": return DatePart("%S", a[0]);
-				case "DayOfYear": return DatePart("%j", a[0]);
-				case "Millisecond": return "CAST(substr(strftime('%f', " + a[0] + "), 4) AS INTEGER)";
-				case "CurrentDateTime": return "strftime(" + DateFormat + ", 'now', 'localtime')";
-				case "CurrentUtcDateTime": return "strftime(" + DateFormat + ", 'now')";
-				case "TruncateTime": return "strftime('%Y-%m-%d 00:00:00.000', " + a[0] + ")";
-				case "AddYears": return AddDate(a, "years");
-				case "AddMonths": return AddDate(a, "months");
-				case "AddDays": return AddDate(a, "days");
-				case "AddHours": return AddDate(a, "hours");
-				case "AddMinutes": return AddDate(a, "minutes");
-				case "AddSeconds": return AddDate(a, "seconds");
-				case "DiffDays": return "CAST(julianday(date(" + a[1] + ")) - julianday(date(" + a[0] + ")) AS INTEGER)";
-				case "DiffMonths": return "((" + DatePart("%Y", a[1]) + " - " + DatePart("%Y", a[0]) + ") * 12 + " + DatePart("%m", a[1]) + " - " + DatePart("%m", a[0]) + ")";
-				case "DiffYears": return "(" + DatePart("%Y", a[1]) + " - " + DatePart("%Y", a[0]) + ")";
-				case "CreateDateTime": return "printf('%04d-%02d-%02d %02d:%02d:%06.3f', " + String.Join(", ", a) + ")";
-				case "Concat": return "(" + a[0] + " || " + a[1] + ")";
-				case "Length": return "length(" + a[0] + ")";
-				case "Substring": return "substr(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
-				case "Left": return "substr(" + a[0] + ", 1, " + a[1] + ")";
-				case "Right": return "substr(" + a[0] + ", max(length(" + a[0] + ") - " + a[1] + " + 1, 1))";
-				case "ToLower": return "lower(" + a[0] + ")";
-				case "ToUpper": return "upper(" + a[0] + ")";
-				case "Trim": return "trim(" + a[0] + ")";
-				case "LTrim": return "ltrim(" + a[0] + ")";
-				case "RTrim": return "rtrim(" + a[0] + ")";
-				case "Replace": return "replace(" + a[0] + ", " + a[1] + ", " + a[2] + ")";
+				case "CurrentDateTime": return "strftime('%Y-%m-%d %H:%M:%f', 'now', 'localtime')";
 				case "IndexOf": return "instr(lower(" + a[1] + "), lower(" + a[0] + "))";
 				case "StartsWith": return "(" + a[0] + " LIKE " + EscapeLike(a[1]) + " || '%' ESCAPE '~')";
-				case "EndsWith": return "(" + a[0] + " LIKE '%' || " + EscapeLike(a[1]) + " ESCAPE '~')";
 				case "Contains": return "(" + a[0] + " LIKE '%' || " + EscapeLike(a[1]) + " || '%' ESCAPE '~')";
-				case "Abs": return "abs(" + a[0] + ")";
-				case "Round": return a.Count == 1 ? "round(" + a[0] + ")" : "round(" + a[0] + ", " + a[1] + ")";
-				case "Floor": return "(CAST(" + a[0] + " AS INTEGER) - (" + a[0] + " < CAST(" + a[0] + " AS INTEGER)))";
-				case "Ceiling": return "(CAST(" + a[0] + " AS INTEGER) + (" + a[0] + " > CAST(" + a[0] + " AS INTEGER)))";
-				case "BitwiseAnd": return "(" + a[0] + " & " + a[1] + ")";
-				case "BitwiseOr": return "(" + a[0] + " | " + a[1] + ")";
-				case "BitwiseXor": return "((" + a[0] + " | " + a[1] + ") - (" + a[0] + " & " + a[1] + "))";
-				case "BitwiseNot": return "(~" + a[0] + ")";
-				case "NewGuid": return "randomblob(16)";
 				default:
 					throw new NotSupportedException("The function Edm." + e.Function.Name + " is not supported.");
 			}
@@ -691,11 +648,6 @@ namespace System.Data.SqlServerCe
 		private static string DatePart(string format, string argument)
 		{
 			return "CAST(strftime('" + format + "', " + argument + ") AS INTEGER)";
-		}
-
-		private static string AddDate(List<string> a, string unit)
-		{
-			return "strftime(" + DateFormat + ", " + a[0] + ", (" + a[1] + ") || ' " + unit + "')";
 		}
 
 		private static string EscapeLike(string argument)
