@@ -43,7 +43,7 @@ namespace Brimezo.Homebanking
             for (int i = 0; i < FProcessErrors.Count; i++) aux += FProcessErrors[i] + "\n\r";
 
             errMsg += aux;
-            Messages.ShowMessage(ResHelper.GetString("databanking.errors"), MessageInfoType.WarningChoice, errMsg, string.Empty);
+            Messages.ShowMessage(ResHelper.GetString("databanking.errors"), MessageInfoType.Warning, errMsg, string.Empty);
         }
 
         #endregion Private Methods
@@ -110,7 +110,7 @@ namespace Brimezo.Homebanking
                 return false;
             }
             TryLogOut();
-            Messages.ShowMessage("databanking.success", MessageInfoType.Information);
+            Messages.ShowMessage("databanking.success", MessageInfoType.Info);
             return true;
         }
 

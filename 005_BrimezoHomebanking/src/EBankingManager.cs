@@ -7,9 +7,7 @@ using DevExpress.XtraEditors.Repository;
 
 using Brimezo.SystemUtils;
 using Brimezo.Homebanking;
-using Brimezo.Homebanking.Sys;
 using Brimezo.Homebanking.Structures;
-using Brimezo.Homebanking.Sys.Conditions;
 using Brimezo.Homebanking.Homebank.SKK;
 using Brimezo.Homebanking.Homebank.CZK;
 using Brimezo.Homebanking.Homebank.ECB;

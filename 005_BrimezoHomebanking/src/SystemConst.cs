@@ -29,5 +29,11 @@ namespace Brimezo.Homebanking
         public const string Setting_EBanka_ExportFormat_LUBA = "AP_EB_EXPORTFRM_LUBA";
 
         public const string AP_OUR_CITY = "AP_OUR_CITY";
+
+        /// <summary>
+        /// Base addresses of the central banks' rate servers in the program's appSettings.
+        /// </summary>
+        public const string Setting_ExRates_CNB = "AP_EXRATES_CNB";
+        public const string Setting_ExRates_ECB = "AP_EXRATES_ECB";
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using Brimezo.Homebanking.Sys.Conditions;
 
 namespace Brimezo.Homebanking.Structures
 {

@@ -42,6 +42,14 @@ namespace Brimezo.Homebanking.Structures
             }
         }
 
+        public int Count
+        {
+            get
+            {
+                return items.Count;
+            }
+        }
+
         public CurList()
         {
             date = DateTime.Now;

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Configuration;
 using Brimezo.SystemUtils;
 using Brimezo.Homebanking.Structures;
 
@@ -23,12 +24,12 @@ namespace Brimezo.Homebanking.Homebank.CZK
             
             string TextData = string.Empty;
             System.Globalization.NumberFormatInfo ni = new System.Globalization.CultureInfo("en-US", false).NumberFormat;
-            ni.NumberDecimalSeparator = ".";
+            ni.NumberDecimalSeparator = ",";
 
             AData.DomesticCode = "CZK";
 
             // The date query uses day.month.year, for example 05.03.2008.
-            string URL = "http://www.cnb.cz/www.cnb.cz/cz/financni_trhy/devizovy_trh/kurzy_devizoveho_trhu/denni_kurz.txt?date=" + day + "." + month + "." + year;
+            string URL = (ConfigurationManager.AppSettings[AppSettings.Setting_ExRates_CNB] ?? "http://www.cnb.cz") + "/www.cnb.cz/cz/financni_trhy/devizovy_trh/kurzy_devizoveho_trhu/denni_kurz.txt?date=" + day + "." + month + "." + year;
             if (Brimezo.Homebanking.EBankingManager.HttpMethodEx("GET", URL, ref TextData))
             {                
                 StringReader stReader = new StringReader(TextData);
@@ -48,11 +49,10 @@ namespace Brimezo.Homebanking.Homebank.CZK
                             // Fields are picked by position from the pipe-separated line: field 4
                             // code, 3 amount, 5 rate.
                             item.Code = line.CDItem(4, "|");                            
-                            item.Amount = Convert.ToDecimal(line.CDItem(3, "|"));                            
+                            item.Amount = Convert.ToDecimal(line.CDItem(3, "|"), ni);                            
                             item.Date = ADate;
-                            // Parsed with the current culture, not the en-US format built above,
-                            // so the decimal separator depends on the machine.
-                            item.Rate = Convert.ToDecimal(line.CDItem(5, "|"));
+                            // The list writes a decimal comma, as the format built above reads it.
+                            item.Rate = Convert.ToDecimal(line.CDItem(5, "|"), ni);
 
                             AData.AddItem(item);
                         }

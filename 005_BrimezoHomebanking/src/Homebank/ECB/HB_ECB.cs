@@ -1,10 +1,10 @@
 using System;
 using System.IO;
+using System.Configuration;
 using System.Xml.Linq;
 using System.Collections.Generic;
 using System.Linq;
 using Brimezo.Homebanking.Structures;
-using Brimezo.Homebanking.Sys;
 
 namespace Brimezo.Homebanking.Homebank.ECB
 {
@@ -31,7 +31,7 @@ namespace Brimezo.Homebanking.Homebank.ECB
             ni.NumberDecimalSeparator = ".";
             
             AData.DomesticCode = "EUR";
-            string URL = "http://www.ecb.europa.eu/stats/eurofxref/eurofxref-hist.xml";                       
+            string URL = (ConfigurationManager.AppSettings[AppSettings.Setting_ExRates_ECB] ?? "http://www.ecb.europa.eu") + "/stats/eurofxref/eurofxref-hist.xml";                       
             
             if (EBankingManager.HttpMethodEx("GET", URL, ref XMLData))
             {

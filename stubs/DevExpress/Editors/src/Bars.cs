@@ -67,15 +67,18 @@ namespace DevExpress.XtraBars
 		public int LargeImageIndex { get { return largeImageIndex; } set { largeImageIndex = value; UpdateLinks(); } }
 		public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateLinks(); } }
 
+		ImageList images;
+		ImageList largeImages;
+
 		/// <summary>Image lists of the bar manager or ribbon that holds the item.</summary>
-		internal ImageList Images { get; set; }
-		internal ImageList LargeImages { get; set; }
+		internal ImageList Images { get { return images; } set { images = value; UpdateLinks(); } }
+		internal ImageList LargeImages { get { return largeImages; } set { largeImages = value; UpdateLinks(); } }
 
 		/// <summary>The links of the item in its containers.</summary>
-		public IList<BarItemLink> Links { get { return links; } }
+		internal IList<BarItemLink> Links { get { return links; } }
 
 		/// <summary>Raises ItemClick as a click on the given link (or on the item).</summary>
-		public void PerformClick(BarItemLink link)
+		internal void PerformClick(BarItemLink link)
 		{
 			if (enabled && ItemClick != null) ItemClick(this, new ItemClickEventArgs(this, link));
 		}
@@ -111,7 +114,7 @@ namespace DevExpress.XtraBars
 			ti.Enabled = enabled;
 			ti.Available = visibility != BarItemVisibility.Never && visibility != BarItemVisibility.OnlyInCustomizing;
 			ti.Image = GetImage(large);
-			if (large && ti.Image != null && !(ti.Owner is ToolStripDropDown))
+			if (large && (RibbonStyle & RibbonItemStyles.Large) != 0 && ti.Image != null && !(ti.Owner is ToolStripDropDown))
 			{
 				ti.TextImageRelation = TextImageRelation.ImageAboveText;
 				ti.ImageScaling = ToolStripItemImageScaling.None;
@@ -142,6 +145,7 @@ namespace DevExpress.XtraBars
 		ToolStripItem toolItem;
 		ToolStripSeparator separator;
 		ToolStripItemCollection target;
+		bool inMenu;
 		bool large;
 
 		internal BarItemLink(BarItem item, bool beginGroup)
@@ -164,19 +168,31 @@ namespace DevExpress.XtraBars
 		}
 
 		/// <summary>The tool strip item that shows this link, once placed.</summary>
-		public ToolStripItem ToolItem { get { return toolItem; } }
+		internal ToolStripItem ToolItem { get { return toolItem; } }
 
 		/// <summary>Puts the link (and its group separator) at the end of a tool strip's items.</summary>
 		internal void Place(ToolStripItemCollection items, bool inMenu, bool large)
 		{
 			Remove();
 			target = items;
+			this.inMenu = inMenu;
 			this.large = large;
 			separator = new ToolStripSeparator();
 			separator.Available = beginGroup;
 			items.Add(separator);
 			toolItem = Item.CreateToolItem(this, inMenu);
 			items.Add(toolItem);
+			Update();
+		}
+
+		/// <summary>Makes the tool strip item anew in the same place, after the item changed its kind.</summary>
+		internal void Recreate()
+		{
+			if (target == null || toolItem == null) return;
+			int index = target.IndexOf(toolItem);
+			target.Remove(toolItem);
+			toolItem = Item.CreateToolItem(this, inMenu);
+			target.Insert(index, toolItem);
 			Update();
 		}
 
@@ -278,6 +294,7 @@ namespace DevExpress.XtraBars
 	public class BarButtonItem : BarItem
 	{
 		PopupMenu dropDownControl;
+		BarButtonStyle buttonStyle;
 
 		public BarButtonItem() { }
 
@@ -287,16 +304,16 @@ namespace DevExpress.XtraBars
 			if (manager != null) manager.Items.Add(this);
 		}
 
-		public BarButtonStyle ButtonStyle { get; set; }
+		public BarButtonStyle ButtonStyle
+		{
+			get { return buttonStyle; }
+			set { buttonStyle = value; RecreateLinks(); }
+		}
 
 		public PopupMenu DropDownControl
 		{
 			get { return dropDownControl; }
-			set
-			{
-				dropDownControl = value;
-				foreach (BarItemLink l in Links) AttachDropDown(l.ToolItem);
-			}
+			set { dropDownControl = value; RecreateLinks(); }
 		}
 
 		/// <summary>Clicks the item from code.</summary>
@@ -305,27 +322,18 @@ namespace DevExpress.XtraBars
 			PerformClick(Links.Count > 0 ? Links[0] : null);
 		}
 
+		void RecreateLinks()
+		{
+			foreach (BarItemLink l in Links) l.Recreate();
+		}
+
 		internal override ToolStripItem CreateToolItem(BarItemLink link, bool inMenu)
 		{
-			if (inMenu) return base.CreateToolItem(link, inMenu);
+			if (inMenu || buttonStyle != BarButtonStyle.DropDown || dropDownControl == null) return base.CreateToolItem(link, inMenu);
 			ToolStripSplitButton sb = new ToolStripSplitButton();
 			sb.ButtonClick += delegate { PerformClick(link); };
-			AttachDropDown(sb);
+			sb.DropDown = dropDownControl.Menu;
 			return sb;
-		}
-
-		void AttachDropDown(ToolStripItem ti)
-		{
-			ToolStripSplitButton sb = ti as ToolStripSplitButton;
-			if (sb == null) return;
-			sb.DropDown = dropDownControl != null ? dropDownControl.Menu : null;
-		}
-
-		internal override void UpdateToolItem(ToolStripItem ti, bool large)
-		{
-			base.UpdateToolItem(ti, large);
-			ToolStripSplitButton sb = ti as ToolStripSplitButton;
-			if (sb != null) sb.DropDownButtonWidth = ButtonStyle == BarButtonStyle.DropDown && dropDownControl != null ? 11 : 0;
 		}
 	}
 
@@ -476,7 +484,7 @@ namespace DevExpress.XtraBars
 		public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
 
 		/// <summary>The tool strip that shows the bar.</summary>
-		public ToolStrip ToolStrip { get { return strip; } }
+		internal ToolStrip ToolStrip { get { return strip; } }
 	}
 
 	public class BarOptions
@@ -618,7 +626,7 @@ namespace DevExpress.XtraBars
 		public LinksInfo LinksPersistInfo { get { return linksPersistInfo; } }
 
 		/// <summary>The menu strip that shows the popup.</summary>
-		public ContextMenuStrip Menu { get { return menu; } }
+		internal ContextMenuStrip Menu { get { return menu; } }
 
 		public BarItemLink AddItem(BarItem item)
 		{
@@ -630,12 +638,6 @@ namespace DevExpress.XtraBars
 		{
 			itemLinks.Clear();
 			linksPersistInfo.Clear();
-		}
-
-		/// <summary>Opens the menu at a screen point.</summary>
-		public void ShowPopup(Point screenPoint)
-		{
-			menu.Show(screenPoint);
 		}
 
 		public void BeginInit() { }

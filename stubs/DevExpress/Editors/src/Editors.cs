@@ -37,8 +37,6 @@ namespace DevExpress.XtraEditors
 			inner.KeyUp += delegate(object s, KeyEventArgs e) { OnKeyUp(e); };
 			inner.DoubleClick += delegate { OnDoubleClick(EventArgs.Empty); };
 			inner.Click += delegate { OnClick(EventArgs.Empty); };
-			inner.Enter += delegate { OnEnter(EventArgs.Empty); };
-			inner.Leave += delegate { OnLeave(EventArgs.Empty); };
 			Controls.Add(inner);
 			Size = new Size(100, 20);
 		}
@@ -53,7 +51,7 @@ namespace DevExpress.XtraEditors
 		/// <summary>The WinForms control that does the editing.</summary>
 		protected Control Inner { get { return inner; } }
 
-		/// <summary>True while the inner control's change is being taken over.</summary>
+		/// <summary>True while the inner control is being updated from EditValue.</summary>
 		protected bool Updating { get { return updating; } }
 
 		public bool EnterMoveNextControl { get; set; }
@@ -76,22 +74,21 @@ namespace DevExpress.XtraEditors
 		public virtual object EditValue
 		{
 			get { return editValue; }
-			set
-			{
-				if (Equals(editValue, value)) return;
-				editValue = value;
-				if (!updating) ShowValue();
-				OnEditValueChanged();
-			}
+			set { SetEditValue(value, true); }
 		}
 
-		/// <summary>Takes a value the user entered in the inner control.</summary>
+		void SetEditValue(object value, bool show)
+		{
+			if (Equals(editValue, value)) return;
+			editValue = value;
+			if (show && !updating) ShowValue();
+			OnEditValueChanged();
+		}
+
+		/// <summary>Takes a value the user entered in the inner control (already showing it).</summary>
 		protected void TakeValue(object value)
 		{
-			if (updating) return;
-			updating = true;
-			try { EditValue = value; }
-			finally { updating = false; }
+			if (!updating) SetEditValue(value, false);
 		}
 
 		/// <summary>Runs an update of the inner control without taking its changes back.</summary>
@@ -160,11 +157,6 @@ namespace DevExpress.XtraEditors
 			inner.ForeColor = ForeColor;
 		}
 
-		protected override void OnEnabledChanged(EventArgs e)
-		{
-			base.OnEnabledChanged(e);
-			inner.Enabled = Enabled;
-		}
 	}
 
 	/// <summary>A text box editor.</summary>
@@ -185,7 +177,7 @@ namespace DevExpress.XtraEditors
 
 		public override string Text
 		{
-			get { return GetText(); }
+			get { return Inner == null ? "" : GetText(); }
 			set { SetText(value); }
 		}
 
@@ -272,11 +264,11 @@ namespace DevExpress.XtraEditors
 		/// <summary>Whether a button is drawn; the editor's own drop-down or spin control stands for its main button.</summary>
 		protected virtual bool ShowsButton(EditorButton button)
 		{
-			return button.Visible;
+			return true;
 		}
 
 		/// <summary>Clicks a button as the user would.</summary>
-		public void PerformClick(EditorButton button)
+		void PerformClick(EditorButton button)
 		{
 			Properties.RaiseButtonClick(this, button);
 		}
@@ -289,13 +281,14 @@ namespace DevExpress.XtraEditors
 			{
 				if (!ShowsButton(b)) continue;
 				EditorButton eb = b;
-				Button btn = new Button();
+				Label btn = new Label();
 				btn.Text = b.DisplayText;
+				btn.TextAlign = ContentAlignment.MiddleCenter;
+				btn.BorderStyle = BorderStyle.FixedSingle;
 				btn.Enabled = b.Enabled && !Properties.ReadOnly;
 				btn.Margin = Padding.Empty;
 				btn.Size = new Size(20, Math.Max(Height, 16));
-				btn.TabStop = false;
-				btn.Click += delegate { PerformClick(eb); };
+				btn.Click += delegate { if (btn.Enabled) PerformClick(eb); };
 				buttonsPanel.Controls.Add(btn);
 			}
 		}
@@ -326,6 +319,8 @@ namespace DevExpress.XtraEditors
 	/// <summary>A combo box editor: the value is the chosen item, or the typed text when typing is allowed.</summary>
 	public class ComboBoxEdit : ButtonEdit
 	{
+		int lastIndex = -1;
+
 		public ComboBoxEdit()
 		{
 			ComboBox cb = InnerCombo;
@@ -336,7 +331,7 @@ namespace DevExpress.XtraEditors
 				if (i >= 0 && i < Properties.Items.Count) TakeValue(Properties.Items[i]);
 			};
 			cb.TextUpdate += delegate { if (cb.DropDownStyle == ComboBoxStyle.DropDown) TakeValue(cb.Text); };
-			cb.DropDownClosed += delegate { if (Closed != null) Closed(this, new ClosedEventArgs(PopupCloseMode.Normal)); };
+			cb.DropDownClosed += delegate { if (Closed != null) Closed(this, new ClosedEventArgs()); };
 			cb.DrawMode = DrawMode.OwnerDrawFixed;
 			cb.DrawItem += InnerDrawItem;
 		}
@@ -356,12 +351,6 @@ namespace DevExpress.XtraEditors
 		{
 			get { return IndexOf(EditValue); }
 			set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-		}
-
-		public object SelectedItem
-		{
-			get { int i = SelectedIndex; return i < 0 ? null : Properties.Items[i]; }
-			set { EditValue = value; }
 		}
 
 		int IndexOf(object value)
@@ -390,11 +379,17 @@ namespace DevExpress.XtraEditors
 			EditValue = i >= 0 ? Properties.Items[i] : string.IsNullOrEmpty(value) ? null : value;
 		}
 
+		/// <summary>Raises SelectedIndexChanged when the index moved, and SelectedValueChanged.</summary>
 		protected override void OnEditValueChanged()
 		{
 			base.OnEditValueChanged();
 			OnTextChanged(EventArgs.Empty);
-			if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
+			int index = SelectedIndex;
+			if (index != lastIndex)
+			{
+				lastIndex = index;
+				if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
+			}
 			if (SelectedValueChanged != null) SelectedValueChanged(this, EventArgs.Empty);
 		}
 
@@ -423,7 +418,8 @@ namespace DevExpress.XtraEditors
 				cb.Items.Clear();
 				foreach (object o in p.Items) cb.Items.Add(o);
 			});
-			cb.Enabled = Enabled && !p.ReadOnly;
+			cb.Enabled = !p.ReadOnly;
+			lastIndex = SelectedIndex;
 			base.ApplyProperties();
 		}
 
@@ -523,22 +519,13 @@ namespace DevExpress.XtraEditors
 				cb.Items.Clear();
 				foreach (object row in p.Rows) cb.Items.Add(row);
 			});
-			cb.Enabled = Enabled && !p.ReadOnly && p.ShowDropDown != ShowDropDown.Never;
+			cb.Enabled = !p.ReadOnly && p.ShowDropDown != ShowDropDown.Never;
 			base.ApplyProperties();
-		}
-
-		/// <summary>The columns shown in the list: the given ones, else the display member.</summary>
-		List<LookUpColumnInfo> ShownColumns()
-		{
-			List<LookUpColumnInfo> cols = new List<LookUpColumnInfo>();
-			foreach (LookUpColumnInfo c in Properties.Columns)
-				if (c.Visible) cols.Add(c);
-			return cols;
 		}
 
 		void FitDropDown()
 		{
-			List<LookUpColumnInfo> cols = ShownColumns();
+			LookUpColumnInfoCollection cols = Properties.Columns;
 			if (cols.Count < 2) return;
 			int w = 0;
 			foreach (LookUpColumnInfo c in cols) w += ColumnWidth(c);
@@ -560,7 +547,7 @@ namespace DevExpress.XtraEditors
 			if (e.Index >= 0 && e.Index < Properties.Rows.Count)
 			{
 				object row = Properties.Rows[e.Index];
-				List<LookUpColumnInfo> cols = ShownColumns();
+				LookUpColumnInfoCollection cols = Properties.Columns;
 				bool inList = (e.State & DrawItemState.ComboBoxEdit) == 0 && InnerCombo.DroppedDown;
 				if (inList && cols.Count > 1)
 				{
@@ -589,6 +576,7 @@ namespace DevExpress.XtraEditors
 			DateTimePicker dp = InnerPicker;
 			dp.Format = DateTimePickerFormat.Custom;
 			dp.ValueChanged += delegate { if (!Updating) TakeValue(dp.Value); };
+			dp.CloseUp += delegate { if (IsEmpty && !Properties.ReadOnly) TakeValue(dp.Value); };
 			dp.KeyDown += delegate(object s, KeyEventArgs e)
 			{
 				if (e.KeyCode == Keys.Delete && !Properties.ReadOnly) EditValue = null;
@@ -668,7 +656,7 @@ namespace DevExpress.XtraEditors
 
 		protected override void ApplyProperties()
 		{
-			InnerPicker.Enabled = Enabled && !Properties.ReadOnly;
+			InnerPicker.Enabled = !Properties.ReadOnly;
 			base.ApplyProperties();
 		}
 	}
@@ -800,7 +788,7 @@ namespace DevExpress.XtraEditors
 
 		public override string Text
 		{
-			get { return Properties.Caption; }
+			get { return Inner == null ? "" : Properties.Caption; }
 			set { Properties.Caption = value; }
 		}
 
@@ -834,8 +822,6 @@ namespace DevExpress.XtraEditors
 	{
 		readonly List<RadioButton> buttons = new List<RadioButton>();
 
-		public event EventHandler SelectedIndexChanged;
-
 		protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemRadioGroup(); }
 		protected override Control CreateInner() { return new Panel(); }
 
@@ -845,12 +831,6 @@ namespace DevExpress.XtraEditors
 		{
 			get { return Properties.Items.GetItemIndexByValue(EditValue); }
 			set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null; }
-		}
-
-		protected override void OnEditValueChanged()
-		{
-			base.OnEditValueChanged();
-			if (SelectedIndexChanged != null) SelectedIndexChanged(this, EventArgs.Empty);
 		}
 
 		protected override void ShowValue()
@@ -923,18 +903,13 @@ namespace DevExpress.XtraEditors
 
 		PictureBox InnerPicture { get { return (PictureBox)Inner; } }
 
-		public Image Image
-		{
-			get { return InnerPicture.Image; }
-			set { EditValue = value; }
-		}
-
 		protected override void ShowValue()
 		{
 			Image img = EditValue as Image;
 			byte[] bytes = EditValue as byte[];
 			if (img == null && bytes != null && bytes.Length > 0)
-				using (MemoryStream ms = new MemoryStream(bytes)) img = new Bitmap(ms);
+				using (MemoryStream ms = new MemoryStream(bytes))
+				using (Image read = Image.FromStream(ms)) img = new Bitmap(read);
 			InnerPicture.Image = img;
 			ApplySizeMode();
 		}

@@ -24,21 +24,16 @@ namespace DevExpress.XtraEditors.Controls
 		{
 			Kind = kind;
 			Enabled = true;
-			Visible = true;
 		}
 
 		public ButtonPredefines Kind { get; set; }
 		public bool Enabled { get; set; }
-		public bool Visible { get; set; }
-		public string Caption { get; set; }
-		public object Tag { get; set; }
 
 		/// <summary>The text the button shows for its kind.</summary>
-		public string DisplayText
+		internal string DisplayText
 		{
 			get
 			{
-				if (!string.IsNullOrEmpty(Caption)) return Caption;
 				switch (Kind)
 				{
 					case ButtonPredefines.Combo:
@@ -89,34 +84,21 @@ namespace DevExpress.XtraEditors.Controls
 			FieldName = fieldName;
 			Width = width;
 			Caption = caption;
-			Visible = true;
 		}
 
 		public string FieldName { get; set; }
 		public int Width { get; set; }
 		public string Caption { get; set; }
-		public bool Visible { get; set; }
 	}
 
 	/// <summary>The columns of a lookup editor's list.</summary>
 	public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
 	{
-		public LookUpColumnInfo this[string fieldName]
-		{
-			get
-			{
-				foreach (LookUpColumnInfo c in this)
-					if (c.FieldName == fieldName) return c;
-				return null;
-			}
-		}
 	}
 
 	/// <summary>One choice of a radio group: value and text.</summary>
 	public class RadioGroupItem
 	{
-		public RadioGroupItem() { }
-
 		public RadioGroupItem(object value, string description)
 		{
 			Value = value;
@@ -147,7 +129,7 @@ namespace DevExpress.XtraEditors.Controls
 		}
 
 		/// <summary>Index of the item holding this value, -1 if none.</summary>
-		public int GetItemIndexByValue(object value)
+		internal int GetItemIndexByValue(object value)
 		{
 			for (int i = 0; i < Count; i++)
 				if (Equals(this[i].Value, value)) return i;
@@ -195,13 +177,8 @@ namespace DevExpress.XtraEditors.Controls
 
 	public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-	public enum PopupCloseMode { Normal, Cancel, Immediate }
-
 	public class ClosedEventArgs : EventArgs
 	{
-		public ClosedEventArgs(PopupCloseMode closeMode) { CloseMode = closeMode; }
-
-		public PopupCloseMode CloseMode { get; private set; }
 	}
 
 	public delegate void ClosedEventHandler(object sender, ClosedEventArgs e);

@@ -16,9 +16,6 @@ namespace DevExpress.XtraEditors
 	/// <summary>A plain form.</summary>
 	public class XtraForm : Form
 	{
-		UserLookAndFeel lookAndFeel = new UserLookAndFeel();
-
-		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
 	}
 
 	/// <summary>A plain user control.</summary>

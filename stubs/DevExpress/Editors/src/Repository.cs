@@ -25,7 +25,7 @@ namespace DevExpress.XtraEditors.Repository
 		FormatInfo editFormat = new FormatInfo();
 
 		/// <summary>Raised when a setting changes, outside BeginInit/EndInit.</summary>
-		public event EventHandler PropertiesChanged;
+		internal event EventHandler PropertiesChanged;
 
 		public string Name { get; set; }
 		public bool AutoHeight { get; set; } = true;
@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors.Repository
 		public TextEditStyles TextEditStyle { get { return textEditStyle; } set { textEditStyle = value; OnPropertiesChanged(); } }
 
 		/// <summary>Raises ButtonPressed and ButtonClick for a button the user pressed.</summary>
-		public void RaiseButtonClick(object sender, EditorButton button)
+		internal void RaiseButtonClick(object sender, EditorButton button)
 		{
 			ButtonPressedEventArgs e = new ButtonPressedEventArgs(button);
 			if (ButtonPressed != null) ButtonPressed(sender, e);
@@ -153,15 +153,12 @@ namespace DevExpress.XtraEditors.Repository
 		public AppearanceObject AppearanceDropDown { get { return appearanceDropDown; } }
 
 		/// <summary>Lets the handlers of DrawItem set the item's appearance; returns it.</summary>
-		public AppearanceObject RaiseDrawItem(object sender, int index)
+		internal AppearanceObject RaiseDrawItem(object sender, int index)
 		{
 			ListBoxDrawItemEventArgs e = new ListBoxDrawItemEventArgs(index, index >= 0 && index < items.Count ? items[index] : null);
 			if (DrawItem != null) DrawItem(sender, e);
 			return e.Appearance;
 		}
-
-		/// <summary>True when a handler wants to draw the items.</summary>
-		public bool HasDrawItem { get { return DrawItem != null; } }
 	}
 
 	public class RepositoryItemLookUpEdit : RepositoryItemButtonEdit
@@ -180,7 +177,7 @@ namespace DevExpress.XtraEditors.Repository
 		public BestFitMode BestFitMode { get; set; }
 
 		/// <summary>The data source's rows, read once (a query runs here).</summary>
-		public IList Rows
+		internal IList Rows
 		{
 			get
 			{
@@ -204,8 +201,15 @@ namespace DevExpress.XtraEditors.Repository
 			OnPropertiesChanged();
 		}
 
+		/// <summary>Binds the list to a data source and reads it now.</summary>
+		public void Connect(object dataSource)
+		{
+			this.dataSource = dataSource;
+			ForceInitialize();
+		}
+
 		/// <summary>A field of a row, read by name (property or data row column).</summary>
-		public static object GetFieldValue(object row, string field)
+		internal static object GetFieldValue(object row, string field)
 		{
 			if (row == null || string.IsNullOrEmpty(field)) return row;
 			DataRowView drv = row as DataRowView;
@@ -239,7 +243,7 @@ namespace DevExpress.XtraEditors.Repository
 		}
 
 		/// <summary>The text shown for a row.</summary>
-		public string GetDisplayText(object row)
+		internal string GetDisplayText(object row)
 		{
 			if (row == null) return NullText;
 			string field = displayMember;

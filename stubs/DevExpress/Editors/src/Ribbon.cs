@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraBars.Ribbon): the ribbon form, ribbon, pages, groups,
-// application menu and status bar, shown as a tool strip (application button, quick-access items, caption) over
+// application menu and status bar, shown as a tool strip (application button with the caption, quick-access items) over
 // a tab control whose pages hold one captioned tool strip per group.
 using System;
 using System.Collections.ObjectModel;
@@ -34,11 +34,13 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 			box.AutoSize = true;
 			box.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-			box.Dock = DockStyle.Left;
+			box.Padding = new Padding(2);
 			strip.GripStyle = ToolStripGripStyle.Hidden;
-			strip.Dock = DockStyle.Fill;
+			strip.Dock = DockStyle.None;
 			strip.AutoSize = true;
-			strip.ImageScalingSize = new Size(32, 32);
+			strip.CanOverflow = false;
+			strip.Location = new Point(3, 16);
+			strip.BackColor = Color.Transparent;
 			box.Controls.Add(strip);
 			itemLinks.ShowIn(strip.Items, false, true);
 		}
@@ -46,7 +48,6 @@ namespace DevExpress.XtraBars.Ribbon
 		public string Name { get; set; }
 		public bool ShowCaptionButton { get; set; }
 		public string Text { get { return box.Text; } set { box.Text = value; } }
-		public bool Visible { get { return box.Visible; } set { box.Visible = value; } }
 		public BarItemLinkCollection ItemLinks { get { return itemLinks; } }
 
 		/// <summary>The group box that shows the group.</summary>
@@ -68,19 +69,24 @@ namespace DevExpress.XtraBars.Ribbon
 		{
 			base.InsertItem(index, item);
 			host.Controls.Add(item.Box);
-			item.Box.BringToFront();
+			host.Controls.SetChildIndex(item.Box, index);
 		}
 	}
 
-	/// <summary>A ribbon page: a tab holding its groups from left to right.</summary>
+	/// <summary>A ribbon page: a tab holding its groups from left to right, scrolling when they don't fit.</summary>
 	public class RibbonPage : Component
 	{
 		readonly TabPage tab = new TabPage();
+		readonly FlowLayoutPanel flow = new FlowLayoutPanel();
 		readonly RibbonPageGroupCollection groups;
 
 		public RibbonPage()
 		{
-			groups = new RibbonPageGroupCollection(tab);
+			flow.Dock = DockStyle.Fill;
+			flow.WrapContents = false;
+			flow.AutoScroll = true;
+			tab.Controls.Add(flow);
+			groups = new RibbonPageGroupCollection(flow);
 		}
 
 		public string Name { get { return tab.Name; } set { tab.Name = value; } }
@@ -149,12 +155,11 @@ namespace DevExpress.XtraBars.Ribbon
 		public Control RightPaneControlContainer { get; set; }
 	}
 
-	/// <summary>The ribbon: application button, quick-access items and caption above the page tabs.</summary>
+	/// <summary>The ribbon: application button (icon and caption) and quick-access items above the page tabs.</summary>
 	public class RibbonControl : Control, ISupportInitialize
 	{
 		readonly ToolStrip top = new ToolStrip();
 		readonly ToolStripDropDownButton appButton = new ToolStripDropDownButton();
-		readonly ToolStripLabel captionLabel = new ToolStripLabel();
 		readonly TabControl tabs = new TabControl();
 		readonly RibbonPageCollection pages;
 		readonly BarItems items;
@@ -165,7 +170,7 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public RibbonControl()
 		{
-			items = new BarItems(() => images, () => images);
+			items = new BarItems(() => images, () => null);
 			pages = new RibbonPageCollection(tabs);
 			top.GripStyle = ToolStripGripStyle.Hidden;
 			top.Dock = DockStyle.Top;
@@ -174,8 +179,6 @@ namespace DevExpress.XtraBars.Ribbon
 			top.Items.Add(appButton);
 			top.Items.Add(new ToolStripSeparator());
 			toolbar = new RibbonQuickAccessToolbar(top.Items);
-			captionLabel.Alignment = ToolStripItemAlignment.Right;
-			top.Items.Add(captionLabel);
 			tabs.Dock = DockStyle.Fill;
 			Controls.Add(tabs);
 			Controls.Add(top);
@@ -195,8 +198,8 @@ namespace DevExpress.XtraBars.Ribbon
 
 		public string ApplicationCaption
 		{
-			get { return captionLabel.Text; }
-			set { captionLabel.Text = value; appButton.ToolTipText = value; }
+			get { return appButton.Text; }
+			set { appButton.Text = value; }
 		}
 
 		public Image ApplicationIcon

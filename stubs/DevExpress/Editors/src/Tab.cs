@@ -35,7 +35,7 @@ namespace DevExpress.XtraTab
 
 		public XtraTabPage() { }
 
-		public XtraTabPage(string text) : base(text) { }
+		internal XtraTabPage(string text) : base(text) { }
 
 		internal XtraTabControl Owner { get; set; }
 
@@ -93,14 +93,7 @@ namespace DevExpress.XtraTab
 			owner.ShowPages();
 		}
 
-		public void Clear()
-		{
-			foreach (XtraTabPage p in pages) p.Owner = null;
-			pages.Clear();
-			owner.ShowPages();
-		}
-
-		public int IndexOf(XtraTabPage page) { return pages.IndexOf(page); }
+		internal int IndexOf(XtraTabPage page) { return pages.IndexOf(page); }
 
 		public IEnumerator<XtraTabPage> GetEnumerator() { return pages.GetEnumerator(); }
 

@@ -24,7 +24,6 @@ namespace DevExpress.Utils
 	public class AppearanceOptions
 	{
 		public bool UseBackColor { get; set; }
-		public bool UseForeColor { get; set; }
 		public bool UseFont { get; set; }
 		public bool UseTextOptions { get; set; }
 		public bool UseImage { get; set; }
@@ -38,7 +37,7 @@ namespace DevExpress.Utils
 		public WordWrap WordWrap { get; set; }
 
 		/// <summary>The horizontal alignment as a WinForms one.</summary>
-		public HorizontalAlignment ToHorizontalAlignment()
+		internal HorizontalAlignment ToHorizontalAlignment()
 		{
 			switch (HAlignment)
 			{
@@ -57,17 +56,15 @@ namespace DevExpress.Utils
 
 		public Color BackColor { get; set; }
 		public Color BackColor2 { get; set; }
-		public Color ForeColor { get; set; }
 		public Font Font { get; set; }
 		public AppearanceOptions Options { get { return options; } }
 		public TextOptions TextOptions { get { return textOptions; } }
 
 		/// <summary>Puts the settings in force on a control.</summary>
-		public void ApplyTo(Control ctrl)
+		internal void ApplyTo(Control ctrl)
 		{
 			if (ctrl == null) return;
 			if (options.UseBackColor && !BackColor.IsEmpty) ctrl.BackColor = BackColor;
-			if (options.UseForeColor && !ForeColor.IsEmpty) ctrl.ForeColor = ForeColor;
 			if (options.UseFont && Font != null) ctrl.Font = Font;
 			TextBox tb = ctrl as TextBox;
 			if (tb != null && options.UseTextOptions) tb.TextAlign = textOptions.ToHorizontalAlignment();
@@ -132,12 +129,6 @@ namespace DevExpress.Utils
 			if (ctrl != null) this.tip.SetToolTip(ctrl, tip == null ? null : tip.ToString());
 		}
 
-		/// <summary>Sets a plain tooltip text for a control.</summary>
-		public void SetToolTip(Control ctrl, string text)
-		{
-			if (ctrl != null) tip.SetToolTip(ctrl, text);
-		}
-
 		protected override void Dispose(bool disposing)
 		{
 			if (disposing) tip.Dispose();
@@ -164,7 +155,7 @@ namespace DevExpress.Skins
 	/// <summary>Skin data common to all controls.</summary>
 	public class Skin
 	{
-		public Skin(string name) { Name = name; }
+		internal Skin(string name) { Name = name; }
 
 		public string Name { get; private set; }
 	}
@@ -172,21 +163,21 @@ namespace DevExpress.Skins
 	/// <summary>One skin offered.</summary>
 	public class SkinContainer
 	{
-		public SkinContainer(string name) { CommonSkin = new Skin(name); }
+		internal SkinContainer(string name) { CommonSkin = new Skin(name); }
 
 		public Skin CommonSkin { get; private set; }
 	}
 
-	/// <summary>The skins the stand-in offers; the plain WinForms look is drawn with each.</summary>
+	/// <summary>The skins the stand-in offers: the program's default one and the classic look; both draw the plain WinForms look.</summary>
 	public class SkinManager
 	{
-		public const string DefaultSkinName = "Caramel";
+		public const string DefaultSkinName = "Glass Oceans";
 		static readonly SkinManager def = new SkinManager();
 		readonly List<SkinContainer> skins = new List<SkinContainer>();
 
 		SkinManager()
 		{
-			foreach (string name in new string[] { "Caramel", "Money Twins", "Lilian", "The Asphalt World", "iMaginary", "Black", "Blue", "Coffee", "Liquid Sky", "London Liquid Sky", "Glass Oceans", "Stardust", "Office 2007 Blue", "Office 2007 Black", "Office 2007 Silver", "Office 2007 Green", "Office 2007 Pink" })
+			foreach (string name in new string[] { DefaultSkinName, "Classic" })
 				skins.Add(new SkinContainer(name));
 		}
 
