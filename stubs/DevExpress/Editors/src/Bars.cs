@@ -65,7 +65,22 @@ namespace DevExpress.XtraBars
 		public Image Glyph { get { return glyph; } set { glyph = value; UpdateLinks(); } }
 		public int ImageIndex { get { return imageIndex; } set { imageIndex = value; UpdateLinks(); } }
 		public int LargeImageIndex { get { return largeImageIndex; } set { largeImageIndex = value; UpdateLinks(); } }
-		public SuperToolTip SuperTip { get { return superTip; } set { superTip = value; UpdateLinks(); } }
+		public SuperToolTip SuperTip
+		{
+			get { return superTip; }
+			set
+			{
+				if (superTip != null) superTip.Items.Changed -= SuperTipChanged;
+				superTip = value;
+				if (superTip != null) superTip.Items.Changed += SuperTipChanged;
+				UpdateLinks();
+			}
+		}
+
+		void SuperTipChanged(object sender, EventArgs e)
+		{
+			UpdateLinks();
+		}
 
 		ImageList images;
 		ImageList largeImages;

@@ -2,6 +2,7 @@
 // the enums, appearance and format objects, tooltips, look-and-feel and skin list the project uses, over System.Windows.Forms.
 using System;
 using System.Collections.Generic;
+using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -99,13 +100,24 @@ namespace DevExpress.Utils
 		/// <summary>All items' texts, one a line.</summary>
 		public override string ToString()
 		{
-			return string.Join(Environment.NewLine, items.ToArray());
+			return string.Join(Environment.NewLine, items);
 		}
 	}
 
-	/// <summary>The text items of a <see cref="SuperToolTip"/>.</summary>
-	public class ToolTipItemCollection : List<string>
+	/// <summary>The text items of a <see cref="SuperToolTip"/>; tells when they change.</summary>
+	public class ToolTipItemCollection : Collection<string>
 	{
+		internal event EventHandler Changed;
+
+		protected override void InsertItem(int index, string item) { base.InsertItem(index, item); OnChanged(); }
+		protected override void RemoveItem(int index) { base.RemoveItem(index); OnChanged(); }
+		protected override void ClearItems() { base.ClearItems(); OnChanged(); }
+		protected override void SetItem(int index, string item) { base.SetItem(index, item); OnChanged(); }
+
+		void OnChanged()
+		{
+			if (Changed != null) Changed(this, EventArgs.Empty);
+		}
 	}
 
 	/// <summary>Shows tooltips for the controls given to it.</summary>
