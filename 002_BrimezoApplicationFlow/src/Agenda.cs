@@ -16,6 +16,8 @@ using Brimezo.GUI.Controls;
 using Brimezo.GUI.CacheEntities;
 using Brimezo.GUI.Forms;
 using Brimezo.Application.Flow.AgendaBusinessObjects;
+using DbGridSetting = Brimezo.DataAccess.EntityModels.Agenda.DbGridSetting;
+using WindowsSetting = Brimezo.DataAccess.EntityModels.Agenda.WindowsSetting;
 
 namespace Brimezo.Application.Flow
 {
@@ -312,9 +314,9 @@ namespace Brimezo.Application.Flow
             switch (code)
             {
                 case "nbs":
-                    return Shared.Legislature.NBS;
+                    return Shared.Legislature.Slovak;
                 case "cnb":
-                    return Shared.Legislature.CNB;
+                    return Shared.Legislature.Czech;
                 default:
                     return Shared.Legislature.ECB;
             }
@@ -497,7 +499,7 @@ namespace Brimezo.Application.Flow
             identityGUID = new Guid(id);
             currencyCode = DC.IniRead(9, 0, "EUR");
             displayName = DC.IniRead(5, 0, string.Empty);
-            legislature = ToLegislature(DC.IniRead(11, 0, Shared.Legislature.NBS.NationalBankAbbreviations()));
+            legislature = ToLegislature(DC.IniRead(11, 0, Shared.Legislature.Slovak.NationalBankAbbreviations()));
         }
 
         /// <summary>
@@ -545,7 +547,7 @@ namespace Brimezo.Application.Flow
             
             if (string.IsNullOrEmpty(AgendaFileName))
             {
-                openResult = Shared.AgendaOpenResult.AgendaLoadError;
+                openResult = Shared.AgendaOpenResult.ErrorUnknown;
                 return;
             }
 
@@ -554,7 +556,7 @@ namespace Brimezo.Application.Flow
                 if (!upd.Update())
                 {
                     GUI.Messages.ShowMessage(ResHelper.GetString("errors.update", "AGENDA"), GUI.MessageInfoType.Error, AgendaFileName, string.Empty);
-                    openResult = Shared.AgendaOpenResult.AgendaUpdateError;
+                    openResult = Shared.AgendaOpenResult.ErrorUpdate;
                     return;
                 }
             }
@@ -606,7 +608,7 @@ namespace Brimezo.Application.Flow
                     System.IO.Directory.CreateDirectory(agPath);
 
                 ag.LoadAgenda(fileName, true);
-                if (ag.OpenResult == Shared.AgendaOpenResult.SuccessfulOpen)
+                if (ag.OpenResult == Shared.AgendaOpenResult.OK)
                 {
                     ag.Sign();
                     ag.LoadAgendaValues();
@@ -648,7 +650,7 @@ namespace Brimezo.Application.Flow
 
                         agPath += "\\magenda.sdf";
                         ag.LoadAgenda(agPath, true);
-                        if (ag.OpenResult == Shared.AgendaOpenResult.SuccessfulOpen)
+                        if (ag.OpenResult == Shared.AgendaOpenResult.OK)
                         {
                             ag.Sign();
                             ag.DisplayName = novaAgenda.lblNazovAgendy.Text.Trim();
@@ -945,8 +947,8 @@ namespace Brimezo.Application.Flow
         public static void LoadNationalBanksItems(ComboboxEx cmb)
         {
             cmb.Properties.Items.Clear();
-            cmb.AddItem(string.Format("({0}) {1}", Shared.Legislature.NBS.NationalBankAbbreviations(), Shared.Legislature.NBS.NationalBankName()), Shared.MethodExtensions.NationalBankAbbreviations(Shared.Legislature.NBS));
-            cmb.AddItem(string.Format("({0}) {1}", Shared.Legislature.CNB.NationalBankAbbreviations(), Shared.Legislature.CNB.NationalBankName()), Shared.MethodExtensions.NationalBankAbbreviations(Shared.Legislature.CNB));
+            cmb.AddItem(string.Format("({0}) {1}", Shared.Legislature.Slovak.NationalBankAbbreviations(), Shared.Legislature.Slovak.NationalBankName()), Shared.MethodExtensions.NationalBankAbbreviations(Shared.Legislature.Slovak));
+            cmb.AddItem(string.Format("({0}) {1}", Shared.Legislature.Czech.NationalBankAbbreviations(), Shared.Legislature.Czech.NationalBankName()), Shared.MethodExtensions.NationalBankAbbreviations(Shared.Legislature.Czech));
             cmb.AddItem(string.Format("({0}) {1}", Shared.Legislature.ECB.NationalBankAbbreviations(), Shared.Legislature.ECB.NationalBankName()), Shared.MethodExtensions.NationalBankAbbreviations(Shared.Legislature.ECB));
         }
 

@@ -1,7 +1,6 @@
 using Brimezo.Application;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.BaseBusinessObjects;
-using Brimezo.Dictionary;
 using System.Collections.Generic;
 
 namespace Brimezo.Application.Flow

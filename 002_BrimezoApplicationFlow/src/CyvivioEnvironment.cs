@@ -13,7 +13,6 @@ using Brimezo.Application.Flow.Cards;
 using Brimezo.Application.Flow.CoreBusinessObjects;
 
 using Brimezo.DataAccess;
-using Brimezo.DataAccess.DataServices;
 
 using Brimezo.GUI;
 using Brimezo.GUI.Forms;
@@ -142,7 +141,7 @@ namespace Brimezo.Application.Flow
             InitResult initResult = ResHelper.Initialize("1033", LangFiles);
             Languages = null;
 
-            if (initResult == InitResult.OK)
+            if (initResult == InitResult.Success)
             {
                 Languages = ResHelper.AvailableLanguages;
             }

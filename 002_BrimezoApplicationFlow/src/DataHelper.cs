@@ -1,5 +1,4 @@
 using System;
-using Brimezo.Domain;
 
 namespace Brimezo.Application.Flow
 {

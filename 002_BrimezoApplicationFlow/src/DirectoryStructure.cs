@@ -58,10 +58,10 @@ namespace Brimezo.Application.Flow
             DirectoryStructure.ForceDirectory(this.exceptionLogDirectory);
             // The report directory already ends with a backslash, so these paths get a doubled
             // separator, which Windows path handling accepts.
-            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.First.Name());
-            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.Second.Name());
+            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.Slovak.Name());
+            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.Czech.Name());
 
-            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.References.Name());
+            DirectoryStructure.ForceDirectory(this.reportDirectory + "\\" + Legislature.ECB.Name());
 
             // With the shared-data layout this is the system drive root; in portable mode it is
             // the root of the application path.

@@ -1,14 +1,10 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using Brimezo.DataAccess.Repositories.Worker;
 using DevExpress.XtraEditors;
 using DevExpress.Data;
-using Brimezo.DataAccess.Repositories.Common;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Brimezo.DataAccess.Repositories.Agenda;
-using Brimezo.DataAccess.EntityModels.Common;
 
 namespace Brimezo.Application.Flow
 {
@@ -178,6 +174,19 @@ namespace Brimezo.Application.Flow
             // This overload has no format, so by the Format note above the column should not be
             // used for grouping or descending sorting.
             DefineColumn(FieldName, Visible, Position, Caption, Ctrl, FormatCType.fctNone, ColumnSortOrder.None, eCurrencyBinder.ecbNone, 0);
+        }
+
+        /// <summary>
+        /// Defines a display-only column with no card control, such as a name read from a related
+        /// record or a value the business object keeps in the form cache.
+        /// </summary>
+        /// <param name="FieldName">As string. Name of the field in underlaying Mssql table or field in the entity class.</param>
+        /// <param name="Visible">As boolean. Initial value whether the column should appear in ColumnChooser or not.</param>
+        /// <param name="Position">As integer. Initial position of column in DataGridview collection</param>
+        /// <param name="Caption">As string. Title that should appear in ColumnHeader in the GrisControl.</param>
+        public void DefineColumn(string FieldName, bool Visible, int Position, string Caption)
+        {
+            DefineColumn(FieldName, Visible, Position, Caption, null);
         }
 
         /// <summary>

@@ -5,7 +5,6 @@ using DevExpress.LookAndFeel;
 
 using Brimezo.GUI;
 using Brimezo.GUI.CacheEntities;
-using Brimezo.GUI.BaseControls;
 using Brimezo.DataAccess;
 
 using Brimezo.Resources;
@@ -89,7 +88,7 @@ namespace Brimezo.Application.Flow
         private void simpleButton1_Click(object sender, EventArgs e)
         {
             // Both window and grid layouts are cleared, and only after the user answers Yes.
-            if (GUI.Messages.ShowMessage(ResHelper.GetString("questions.clearworkspace"), MessageInfoType.YesNo) == DialogResult.Yes)
+            if (GUI.Messages.ShowMessage(ResHelper.GetString("questions.clearworkspace"), MessageInfoType.Question) == DialogResult.Yes)
             {               
                 CyvivioEnvironment.ActiveAgenda.WindowCache.Clear();
                 CyvivioEnvironment.ActiveAgenda.GridCache.Clear();

@@ -1,4 +1,5 @@
 using System;
+using System.Windows.Forms;
 using Brimezo.SystemUtils;
 using Brimezo.GUI;
 using Brimezo.Resources;
@@ -89,7 +90,7 @@ namespace Brimezo.Application.Flow
 			// the dialog open.
 			if (ceSuma.DomesticAmount == 0)
 			{
-				if (Messages.ShowMessage(ResHelper.GetString("dailyevidence.nulltotal"), MessageInfoType.YesNo) != DialogResult.Yes)
+				if (Messages.ShowMessage(ResHelper.GetString("dailyevidence.nulltotal"), MessageInfoType.Question) != DialogResult.Yes)
 				{
 					this.DialogResult = DialogResult.None;
 				};

@@ -2,13 +2,13 @@ namespace Brimezo.Application.Flow
 {
 	#region using
 
-    using Entities;
+    using Brimezo.SystemUtils;
     using System;
     using System.Windows.Forms;
 
 	#endregion
 
-	public class frmKaKurzy : Brimezo.GUI.MaxKarta
+	public class frmKaKurzy : MaxKarta
 	{
 		#region constructor
 
@@ -44,7 +44,7 @@ namespace Brimezo.Application.Flow
             // missing rate date.
             if (this.txtDatum.DateTime == DateTime.MinValue)
             {
-                Brimezo.GUI.Messages.ShowMessage(Brimezo.Resources.ResHelper.GetString("warnings.mandatorydate"), Brimezo.GUI.MessageInfoType.warning);
+                Brimezo.GUI.Messages.ShowMessage(Brimezo.Resources.ResHelper.GetString("warnings.mandatorydate"), Brimezo.GUI.MessageInfoType.Warning);
                 this.txtDatum.Focus();
                 // Setting None keeps the dialog open, so the user can enter the date instead of
                 // confirming without one.

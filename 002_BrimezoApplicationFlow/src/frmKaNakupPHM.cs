@@ -160,7 +160,7 @@ namespace Brimezo.Application.Flow
                             // DialogResult unchanged, so the dialog closes.
                             if (txtObjem.Value == 0)
                             {
-                                if (Messages.ShowMessage(ResHelper.GetString("fuelbuys.volumenotset"), MessageInfoType.YesNo) != DialogResult.Yes)
+                                if (Messages.ShowMessage(ResHelper.GetString("fuelbuys.volumenotset"), MessageInfoType.Question) != DialogResult.Yes)
                                 {
                                     txtObjem.Focus();
                                     this.DialogResult = DialogResult.None;
@@ -181,7 +181,7 @@ namespace Brimezo.Application.Flow
                         {
                             if (txtObjem.Value == 0)
                             {
-                                if (Messages.ShowMessage(ResHelper.GetString("fuelbuys.volumenotset"), MessageInfoType.YesNo) != DialogResult.Yes)
+                                if (Messages.ShowMessage(ResHelper.GetString("fuelbuys.volumenotset"), MessageInfoType.Question) != DialogResult.Yes)
                                 {
                                     txtObjem.Focus();
                                     this.DialogResult = DialogResult.None;

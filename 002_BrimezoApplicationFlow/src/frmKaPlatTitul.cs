@@ -10,7 +10,7 @@ namespace Brimezo.Application.Flow {
 	/// <summary>
 	/// Payment title dialog: a code of up to 3 characters and a name of up to 50.
 	/// </summary>
-	public class frmKaPlatTitul : Brimezo.GUI.MaxKarta 
+	public class frmKaPlatTitul : MaxKarta 
 	{
 		private System.ComponentModel.IContainer components = null;
 		public DevExpress.XtraEditors.TextEdit txtKod;

@@ -14,9 +14,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 
 using Brimezo.DataAccess;
-using Brimezo.DataAccess.Models;
-using Brimezo.DataAccess.DBExtension;
-using Brimezo.Dictionary;
 using Brimezo.Resources;
 
 namespace Brimezo.Application.Flow

@@ -8,7 +8,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraReports.UserDesigner;
 using Brimezo.Shared;
-using Brimezo.Shared.Report;
 namespace Brimezo.Reporting
 {
     public class MasterReport : DevExpress.XtraReports.UI.XtraReport
@@ -73,7 +72,7 @@ namespace Brimezo.Reporting
         {
             // Runs before every print, so the footer version always replaces any text set earlier,
             // including text set through XRString.
-            this.xrLblVerzia.Text = Application.ProductVersion;
+            this.xrLblVerzia.Text = System.Windows.Forms.Application.ProductVersion;
         }
 
         protected override void Dispose(bool disposing)

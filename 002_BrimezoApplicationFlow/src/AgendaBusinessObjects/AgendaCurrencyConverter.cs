@@ -99,7 +99,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
           CyvivioEnvironment.ActiveAgenda.CurrencyCode = frm.txtMena.Text;
           // The agenda currency code changes only after all the tables have been converted and
           // saved.
-          Messages.ShowMessage(ResHelper.GetString("wizard.change.success"), Brimezo.GUI.MessageInfoType.Information);
+          Messages.ShowMessage(ResHelper.GetString("wizard.change.success"), Brimezo.GUI.MessageInfoType.Info);
           return;
         }
 

@@ -111,24 +111,24 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
       switch ((EraTypes)budgetType)
       {
         // A monthly budget starts on the current month and year.
-        case EraTypes.Months:
+        case EraTypes.monthly:
           Agenda.LoadMonths(((frmKaBudgets)FRM.Card).cmbEra, false);
           ((frmKaBudgets)FRM.Card).cmbEra.SelectIndexByItemData(DateTime.Now.Month);
           ((frmKaBudgets)FRM.Card).cmbYear.Text = DateTime.Now.Year.ToString();
           break;
         // Quarterly and half-yearly budgets start on the first period and keep the year already
         // chosen.
-        case EraTypes.Quarters:
+        case EraTypes.quarterly:
           Agenda.LoadQuarters(((frmKaBudgets)FRM.Card).cmbEra, false);
           ((frmKaBudgets)FRM.Card).cmbEra.SelectIndexByItemData(1);
           break;
-        case EraTypes.Semesters:
+        case EraTypes.halfyearly:
           Agenda.LoadHalfYears(((frmKaBudgets)FRM.Card).cmbEra, false);
           ((frmKaBudgets)FRM.Card).cmbEra.SelectIndexByItemData(1);
           break;
         // An annual budget has no sub-period, so the period editor is cleared, left with no
         // selection and disabled.
-        case EraTypes.Annual:
+        case EraTypes.yearly:
           ((frmKaBudgets)FRM.Card).cmbEra.Properties.Items.Clear();
           Agenda.LoadQuarters(((frmKaBudgets)FRM.Card).cmbEra, true);
           ((frmKaBudgets)FRM.Card).cmbEra.SelectIndexByItemData(-1);

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Brimezo.DataAccess.EntityModels;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using System.Windows.Forms;
@@ -74,7 +75,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                     Mark = false,
                     Swift = o.Swift,
                     ContactID = TargetID,
-                    ID = DAT.DC.GenID(EntityType.Name)
+                    ID = ((ICyvivioDataContext)DAT.DC).GenID(EntityType.Name)
                 };
                 da.AddToBankAccountSet(ci);
             }
@@ -100,6 +101,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         {
             FormHelper fh = new FormHelper(new frmKaAdresarAccounts(),"Undefined","Undefined","bo.conbank.append","bo.conbank.edit", "bo.conbank.copy");
             fh.ListForm.WorkMode = BusinessWorkMode.EditMode;
+            Homebanking.EBankingManager.FillCmbBanka(((frmKaAdresarAccounts)fh.Card).cmbHomebanking);
 
             fh.Fields.DefineColumn("AccountName", true, 4, ResHelper.GetString("contacts.accountname"), ((frmKaAdresarAccounts)fh.Card).txtUcetNazov);
             fh.Fields.DefineColumn("AccountNumber", true, 5, ResHelper.GetString("contacts.accountnumber"), ((frmKaAdresarAccounts)fh.Card).txtCisloUctu);

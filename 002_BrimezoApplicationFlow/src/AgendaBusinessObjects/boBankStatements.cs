@@ -5,12 +5,10 @@ using System.Text;
 using System.Windows.Forms;
 using Brimezo.GUI;
 using Brimezo.Application.Flow.BaseBusinessObjects;
-using Brimezo.DataAccess.EntityModels.Core;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using Brimezo.Application.Flow.Helpers;
 using Brimezo.Application.Flow.Cards.Agendy;
-using Brimezo.Application.Flow.ProcessManagement;
 using Brimezo.SystemUtils.Exceptions;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects

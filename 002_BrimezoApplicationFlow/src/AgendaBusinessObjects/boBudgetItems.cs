@@ -14,8 +14,7 @@ using Brimezo.BaseClasses.DataAccessManagement.CloneManagement;
 using System.Data.Objects;
 using DevExpress.Utils;
 using Brimezo.Resources;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
-using Brimezo.GUIComponents;
+using static Brimezo.Application.Flow.Controls.BOLookUpCombo;
 using DevExpress.Data;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects
@@ -77,7 +76,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                 // Clears the copied key so the clone is added as a new row and does not clash with
                 // the attached source item.
                 new_item.EntityKey = null;
-                new_item.ID = DAT.DC.GenID(this.EntityType.Name);
+                new_item.ID = ((ICyvivioDataContext)DAT.DC).GenID(this.EntityType.Name);
                 new_item.BudgetID = TargetID;
                 d.AddToBudgetItemSet(new_item);
             }
@@ -167,21 +166,21 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             var groupType = -1;
             switch (currentSource)
             {
-                case (int)Agenda.DetMovingSources.sorDetCurrentAccountCosts:
-                    groupType = (int)Agenda.DailyEvidenceTypeKindValue.dkKaCost;
+                case (int)Agenda.MovingItemType.Costs:
+                    groupType = (int)DETGroupType.CurrentCost;
                     break;
-                case (int)Agenda.DetMovingSources.sorDetCurrentAccountIncomes:
-                    groupType = (int)Agenda.DailyEvidenceTypeKindValue.dkKaIncome;
+                case (int)Agenda.MovingItemType.Incomes:
+                    groupType = (int)DETGroupType.CurrentIncome;
                     break;
-                case (int)Agenda.DetMovingSources.sorDetNegativeLoans:
-                case (int)Agenda.DetMovingSources.sorDetPositiveLoans:
+                case (int)Agenda.MovingItemType.LoanPlus:
+                case (int)Agenda.MovingItemType.LoanMinus:
                     // Loan sources of either sign use the internal-loan income kind. Savings
                     // sources below do the same with the internal-savings kind.
-                    groupType = (int)Agenda.DailyEvidenceTypeKindValue.dkInternalLoanIncome;
+                    groupType = (int)DETGroupType.Loan;
                     break;
-                case (int)Agenda.DetMovingSources.sorDetNegativeSavings:
-                case (int)Agenda.DetMovingSources.sorDetPositiveSavings:
-                    groupType = (int)Agenda.DailyEvidenceTypeKindValue.dkInternalSavingsIncome;
+                case (int)Agenda.MovingItemType.SavingMinus:
+                case (int)Agenda.MovingItemType.SavingPlus:
+                    groupType = (int)DETGroupType.Savings;
                     break;
             }
 
@@ -210,35 +209,35 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             if (moveSource == -1) return;
             switch (moveSource)
             {
-                case (int)Agenda.DetMovingSources.sorDetCurrentAccountCosts:
+                case (int)Agenda.MovingItemType.Costs:
                     ((frmKaBudgetItem)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boDETCurrentCosts), "DetTypeCode", "ID");
                     break;
-                case (int)Agenda.DetMovingSources.sorDetCurrentAccountIncomes:
+                case (int)Agenda.MovingItemType.Incomes:
                     ((frmKaBudgetItem)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boDETCurrentIncomes), "DetTypeCode", "ID");
                     break;
-                case (int)Agenda.DetMovingSources.sorDetNegativeLoans:
-                case (int)Agenda.DetMovingSources.sorDetPositiveLoans:
+                case (int)Agenda.MovingItemType.LoanPlus:
+                case (int)Agenda.MovingItemType.LoanMinus:
                     ((frmKaBudgetItem)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boDETLoans), "DetTypeCode", "ID");
                     break;
-                case (int)Agenda.DetMovingSources.sorDetNegativeSavings:
-                case (int)Agenda.DetMovingSources.sorDetPositiveSavings:
+                case (int)Agenda.MovingItemType.SavingMinus:
+                case (int)Agenda.MovingItemType.SavingPlus:
                     ((frmKaBudgetItem)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boDETSavings), "DetTypeCode", "ID");
                     break;
 
                 // Cash has no object to choose, so the combo stays hidden and holds a single entry
                 // with data 0. PreSaveRecord then stores 0.
-                case (int)Agenda.DetMovingSources.sorCash:
+                case (int)Agenda.MovingItemType.Fuelling:
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.Visible = false;
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.Properties.Items.Clear();
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.AddItem("?", 0);
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.SelectIndexByItemData(0);
                     break;
-                case (int)Agenda.DetMovingSources.sorPlayCostTypes:
+                case (int)Agenda.MovingItemType.EstateCost:
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.Visible = true;
                     Agenda.LoadRealEstateCostTypes(((frmKaBudgetItem)FRM.Card).cmbNoDETObject);
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.SelectIndexByItemData(0);
                     break;
-                case (int)Agenda.DetMovingSources.sorMovementCostTypes:
+                case (int)Agenda.MovingItemType.TransportCost:
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.Visible = true;
                     Agenda.LoadTransportCostTypes(((frmKaBudgetItem)FRM.Card).cmbNoDETObject);
                     ((frmKaBudgetItem)FRM.Card).cmbNoDETObject.SelectIndexByItemData(0);
@@ -285,8 +284,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             // every other source count as expense.
             switch (rowsource)
             {
-                case (int)Agenda.DetMovingSources.sorDetCurrentAccountIncomes:
-                case (int)Agenda.DetMovingSources.sorDetNegativeLoans:
+                case (int)Agenda.MovingItemType.Incomes:
+                case (int)Agenda.MovingItemType.LoanPlus:
                     ((BudgetItem)row).IsIncome = true;
                     break;
                 default:

@@ -9,7 +9,6 @@ using Brimezo.Application.Flow.Cards;
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.DataAccess.EntityModels;
 using Brimezo.DataAccess.EntityModels.Agenda;
-using Brimezo.Shared.Browsing;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects
 {

@@ -1,7 +1,7 @@
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.Application.Flow.Cards;
 using Brimezo.Application.Flow.Helpers;
-using Brimezo.Application.SystemUtils;
+using Brimezo.DataAccess.EntityModels;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using System;
 using System.Collections.Generic;
@@ -73,7 +73,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                     Lock = false,
                     Mark = false,
                     ContactID = TargetID,
-                    ID = DAT.DC.GenID(EntityType.Name)
+                    ID = ((ICyvivioDataContext)DAT.DC).GenID(EntityType.Name)
                 };
 
                 dc.AddToContactEventSet(cev);

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using Brimezo.DataAccess.EntityModels;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using System.Windows.Forms;
@@ -62,7 +63,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                     Lock = false,
                     Mark = false,
                     ContactID = TargetID,
-                    ID = DAT.DC.GenID(EntityType.Name)
+                    ID = ((ICyvivioDataContext)DAT.DC).GenID(EntityType.Name)
                 };
                 da.AddToContactInfoSet(ci);
             }

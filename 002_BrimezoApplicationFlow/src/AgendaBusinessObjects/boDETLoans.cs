@@ -2,9 +2,7 @@ using Brimezo.Application.Flow.Helpers;
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
-using Brimezo.DataAccess.DataServices;
 using DevExpress.XtraGrid.Columns;
-using Brimezo.Application.Flow.GridBuilders;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects
 {
@@ -19,7 +17,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         /// Loans are the daily evidence types of the group passed here; all behaviour comes from
         /// the base class.
         /// </summary>
-        public boDETLoans() : base(Shared.DETGroupType.dgtPP) { }
+        public boDETLoans() : base(Shared.DETGroupType.Loan) { }
         #endregion
     }
 }

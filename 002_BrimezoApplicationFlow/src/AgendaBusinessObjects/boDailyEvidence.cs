@@ -213,34 +213,34 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
    cf.lblPodtyp.Visible = false;
    switch (moving)
    {
-    case DETMoving.detmovingoutcome:
+    case DETMoving.CurrentMinus:
      cf.labPicture.ImageIndex = 1;
      cf.groupType.Text = ResHelper.GetString("detmenu.outcome");
      cf.cmbPodtyp.AddItem("none", 0);
      break;
-    case DETMoving.detmovingincome:
+    case DETMoving.CurrentPlus:
      cf.labPicture.ImageIndex = 0;
      cf.groupType.Text = ResHelper.GetString("detmenu.income");
      cf.cmbPodtyp.AddItem("none", 0);
      break;
-    case DETMoving.detmovingsaving:
+    case DETMoving.SavingPlus:
      cf.labPicture.ImageIndex = 4;
      cf.groupType.Text = ResHelper.GetString("detmenu.saving");
      cf.lblPodtyp.Visible = cf.cmbPodtyp.Visible = true;
      cf.cmbPodtyp.AddItem(ResHelper.GetString("dailyevidence.deposit"), 0);
      cf.cmbPodtyp.AddItem(ResHelper.GetString("dailyevidence.interest"), 3);
      break;
-    case DETMoving.detmovingsavingout:
+    case DETMoving.SavingMinus:
      cf.groupType.Text = ResHelper.GetString("detmenu.savingout");
      cf.labPicture.ImageIndex = 5;
      cf.cmbPodtyp.AddItem("none", 0);
      break;
-    case DETMoving.detmovingpayoff:
+    case DETMoving.LoanMinus:
      cf.groupType.Text = ResHelper.GetString("dailyevidence.payoff");
      cf.labPicture.ImageIndex = 3;
      cf.cmbPodtyp.AddItem("none", 0);
      break;
-    case DETMoving.detmovingloandowndrown:
+    case DETMoving.LoanPlus:
      cf.groupType.Text = ResHelper.GetString("dailyevidence.loandowndrown");
      cf.labPicture.ImageIndex = 2;
      cf.cmbPodtyp.Visible = cf.lblPodtyp.Visible = true;
@@ -265,18 +265,18 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
    SetCardMoving(moving);
    switch (moving)
    {
-    case DETMoving.detmovingoutcome:
+    case DETMoving.CurrentMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETCurrentCosts), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingincome:
+    case DETMoving.CurrentPlus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETCurrentIncomes), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingloandowndrown:
-    case DETMoving.detmovingpayoff:
+    case DETMoving.LoanPlus:
+    case DETMoving.LoanMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETLoans), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingsaving:
-    case DETMoving.detmovingsavingout:
+    case DETMoving.SavingPlus:
+    case DETMoving.SavingMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETSavings), "DetTypeCode", "ID");
      break;
    }
@@ -297,7 +297,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
   protected void ListForm_PopupClick(object sender, ItemClickEventArgs e)
   {
    FRM.ClearForm();
-   FRM.Cache.SetValue("Source", DETSourceMoving.detsourcemanual);
+   FRM.Cache.SetValue("Source", DETSourceMoving.DailyEvidence);
    DETMoving moving = (DETMoving)e.Item.Tag;
    FRM.Cache.SetValue("DailyEvidenceKindOf", (int)moving);
    SetCardMoving(moving);
@@ -306,18 +306,18 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
    Int64 newId = ((AgendaDataContext)DAT.DC).GenID(this.EntityType.Name);
    switch (moving)
    {
-    case DETMoving.detmovingoutcome:
+    case DETMoving.CurrentMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETCurrentCosts), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingincome:
+    case DETMoving.CurrentPlus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETCurrentIncomes), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingloandowndrown:
-    case DETMoving.detmovingpayoff:
+    case DETMoving.LoanPlus:
+    case DETMoving.LoanMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETLoans), "DetTypeCode", "ID");
      break;
-    case DETMoving.detmovingsaving:
-    case DETMoving.detmovingsavingout:
+    case DETMoving.SavingPlus:
+    case DETMoving.SavingMinus:
      ((frmKaDennik)FRM.Card).cmbPohyby.LoadFromBusinessObject(typeof(boDETSavings), "DetTypeCode", "ID");
      break;
    }
@@ -403,7 +403,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
    DailyEvidence de = (DailyEvidence)row;
    if (de.IsSystem)
    {
-    Messages.ShowMessage(ResHelper.GetString("dailyevidence.deletesystem"), MessageInfoType.Information);
+    Messages.ShowMessage(ResHelper.GetString("dailyevidence.deletesystem"), MessageInfoType.Info);
     return false;
    }
    return true;

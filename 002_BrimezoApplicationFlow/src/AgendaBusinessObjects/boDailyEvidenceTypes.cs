@@ -74,11 +74,11 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 
                 // Cost and income lists also show Current kinds, so current types can be chosen
                 // alongside costs or incomes; the other groups list only their own kind.
-                if (GroupType == DETGroupType.Costs || GroupType == DETGroupType.Incomes)
+                if (GroupType == DETGroupType.CurrentCost || GroupType == DETGroupType.CurrentIncome)
                 {
                     // ToList runs the query here, so the grid holds a loaded copy and any query
                     // failure is caught below.
-                    var typeList = dc.DailyEvidenceTypeSet.Where(n => n.KindOf == KindOf || n.KindOf == (int)DETGroupType.Current).ToList();
+                    var typeList = dc.DailyEvidenceTypeSet.Where(n => n.KindOf == KindOf || n.KindOf == (int)DETGroupType.CurrentCostsAndIncomes).ToList();
                     FRM.ListForm.DBGrid.DataSource = typeList;
                 }
                 else
@@ -109,19 +109,19 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             string forma = string.Empty;
             switch (GroupType)
             {
-                case DETGroupType.Costs:
+                case DETGroupType.CurrentCost:
                     forma = "costtypes";
                     break;
-                case DETGroupType.Incomes:
+                case DETGroupType.CurrentIncome:
                     forma = "incometypes";
                     break;
-                case DETGroupType.Current:
+                case DETGroupType.CurrentCostsAndIncomes:
                     forma = "currenttypes";
                     break;
                 case DETGroupType.Loan:
                     forma = "loantypes";
                     break;
-                case DETGroupType.Saving:
+                case DETGroupType.Savings:
                     forma = "savingtypes";
                     break;
             }
@@ -181,20 +181,20 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             frmKaNewType card = (frmKaNewType)FRM.Card;
             switch (GroupType)
             {
-                case DETGroupType.Costs:
-                    card.rgType.EditValue = (int)DETGroupType.Costs;
+                case DETGroupType.CurrentCost:
+                    card.rgType.EditValue = (int)DETGroupType.CurrentCost;
                     break;
-                case DETGroupType.Incomes:
-                    card.rgType.EditValue = (int)DETGroupType.Incomes;
+                case DETGroupType.CurrentIncome:
+                    card.rgType.EditValue = (int)DETGroupType.CurrentIncome;
                     break;
-                case DETGroupType.Current:
-                    card.rgType.EditValue = (int)DETGroupType.Current;
+                case DETGroupType.CurrentCostsAndIncomes:
+                    card.rgType.EditValue = (int)DETGroupType.CurrentCostsAndIncomes;
                     break;
                 case DETGroupType.Loan:
                     card.rgType.EditValue = (int)DETGroupType.Loan;
                     break;
-                case DETGroupType.Saving:
-                    card.rgType.EditValue = (int)DETGroupType.Saving;
+                case DETGroupType.Savings:
+                    card.rgType.EditValue = (int)DETGroupType.Savings;
                     break;
             }
         }

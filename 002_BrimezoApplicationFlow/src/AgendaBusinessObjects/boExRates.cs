@@ -8,7 +8,6 @@ using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using Brimezo.Application.Flow.Helpers;
 using Brimezo.Application.Flow.Cards.Agendy;
-using Brimezo.DataAccess.EntityModels.Core;
 using Brimezo.Homebanking;
 using Brimezo.GUI;
 using Brimezo.GUI.Forms;

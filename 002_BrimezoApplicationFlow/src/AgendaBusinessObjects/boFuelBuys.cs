@@ -134,8 +134,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			helper.Fields.DisconnectField("BuyYear");
 
 			// Lookup fields ..................................................
-			helper.Fields.DefineLookUpColumn("TransportID", false, 13, "TransportID", ((frmKaNakupPHM)helper.Card).cmbTransporter, Helpers.LookUpComboValueFrom.ValueColumn);
-			helper.Fields.DefineLookUpColumn("FuelTypeID", false, 14, "FuelTypeID", ((frmKaNakupPHM)helper.Card).cmbPHM, Helpers.LookUpComboValueFrom.ValueColumn);
+			helper.Fields.DefineLookUpColumn("TransportID", false, 13, "TransportID", ((frmKaNakupPHM)helper.Card).cmbTransporter, LookUpComboValueFrom.ValueColumn);
+			helper.Fields.DefineLookUpColumn("FuelTypeID", false, 14, "FuelTypeID", ((frmKaNakupPHM)helper.Card).cmbPHM, LookUpComboValueFrom.ValueColumn);
 
 			// Daily evidence fields ..................................................
 			helper.Fields.DefineColumn("ForeignCurrencyValue", false, 0, ResHelper.GetString("dailyevidence.forexamount"), ((frmKaNakupPHM)helper.Card).ceSuma, eCurrencyBinder.ecbForeign);
@@ -239,7 +239,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 				// rather than duplicated; a new purchase carries 0 from the cleared form and gets
 				// a fresh entry. A missing buy date is sent as DateTime.MinValue.
 				long newID = boDE.InsertOrUpdateRecord(item.DailyEvidenceID, true, name, true, false,
-						DETSourceMoving.smPettyCash, "PHM", 0, DETMoving.mtMoving, DETSubtype.stMoving, item.BuyDate ?? DateTime.MinValue,
+						DETSourceMoving.Fuelling, "PHM", 0, DETMoving.CurrentMinus, DETSubtype.ptNone, item.BuyDate ?? DateTime.MinValue,
 							item.ExchangeRate ?? 0, item.AmountForeign ?? 0, item.TotalCurrencyValue ?? 0, item.ForeignCurrencyValue ?? 0, item.CurrencyIsoCode, 
 							 item.ContactID ?? 0, item.CompanyName, item.CompanyStreet, item.CompanyCity, item.CompanyPsc, item.CompanyCountry);
 

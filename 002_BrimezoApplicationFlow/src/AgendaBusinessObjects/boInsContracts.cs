@@ -6,8 +6,6 @@ using Brimezo.DataAccess;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.Cards;
 using Brimezo.Resources;
-using DataViews.RelationView;
-using Distributions;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Shared;
 using Brimezo.Application.Flow.Controls;
@@ -41,9 +39,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 
 		private void DefineTabs()
 		{
-			FRM.DefineTabset(ResHelper.GetString("insurance.person"), (int)InsuranceObjectType.Person);
-			FRM.DefineTabset(ResHelper.GetString("insurance.transport"), (int)InsuranceObjectType.Transport);
-			FRM.DefineTabset(ResHelper.GetString("insurance.realestate"), (int)InsuranceObjectType.RealEstate);
+			FRM.DefineTabset(ResHelper.GetString("insurance.person"), (int)InsuranceObjectType.person);
+			FRM.DefineTabset(ResHelper.GetString("insurance.transport"), (int)InsuranceObjectType.transport);
+			FRM.DefineTabset(ResHelper.GetString("insurance.realestate"), (int)InsuranceObjectType.realestate);
 		}
 
 		public override void LoadData(long? parentID)
@@ -118,16 +116,16 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			DAT.Reload();
 			switch (io)
 			{
-				case InsuranceObjectType.Person:
+				case InsuranceObjectType.person:
 					// Only contacts flagged IsMember are offered as insured persons.
 					var personData = from n in ((AgendaDataContext) DAT.DC).ContactSet where n.IsMember select n;
 					e.Combo.Properties.DataSource = personData;
 					break;
-				case InsuranceObjectType.Transport:
+				case InsuranceObjectType.transport:
 					var transportData = from n in ((AgendaDataContext)DAT.DC).TransportSet select n;
 					e.Combo.Properties.DataSource = transportData;
 					break;
-				case InsuranceObjectType.RealEstate:
+				case InsuranceObjectType.realestate:
 					var reData = from n in ((AgendaDataContext)DAT.DC).RealEstateSet select n;
 					e.Combo.Properties.DataSource = reData;
 					break;
@@ -151,7 +149,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			InsuranceObjectType io = CurrentObjectType();
 			switch (io)
 			{
-				case InsuranceObjectType.Person:
+				case InsuranceObjectType.person:
 					((frmInsContract)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boFamilyContacts), "ContactName", "ID");
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("ContactName", ResHelper.GetString("addedit.simplename"));
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("Street", ResHelper.GetString("addedit.street"));
@@ -159,12 +157,12 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("City", ResHelper.GetString("addedit.city"));
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("Country", ResHelper.GetString("addedit.country"));
 					break;
-				case InsuranceObjectType.Transport:
+				case InsuranceObjectType.transport:
 					((frmInsContract)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boTransports), "Name", "ID");
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("Name", ResHelper.GetString("app.name"));
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("EvidenceNumber", ResHelper.GetString("transport.evidencenumber"));
 					break;
-				case InsuranceObjectType.RealEstate:
+				case InsuranceObjectType.realestate:
 					((frmInsContract)FRM.Card).cmbObject.LoadFromBusinessObject(typeof(boRealEstates), "Name", "ID");
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("Name", ResHelper.GetString("app.name"));
 					((frmInsContract)FRM.Card).cmbObject.ShowColumn("City", ResHelper.GetString("app.city"));

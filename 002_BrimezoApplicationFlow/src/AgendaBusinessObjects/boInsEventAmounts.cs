@@ -16,7 +16,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
     public class boInsEventAmounts : AgendaEntity
     {
         public boInsEventAmounts() :
-            base("InsuranceAmountEventSet", typeof(InsuranceEventAmount), GetFormHelper())
+            base("InsuranceEventAmountSet", typeof(InsuranceEventAmount), GetFormHelper())
         {
             // Starts with no parent, so every event's amounts are listed until a parent ID is
             // given.
@@ -95,9 +95,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             FRM.Fields.DefineColumn("CurrencyTotalForeign", true, 4, ResHelper.GetString("dailyevidence.forexamount"),
                 ((Cards.frmKaAmount)FRM.Card).ceAmount, eCurrencyBinder.ecbForeign);
             FRM.Fields.DefineColumn("ExchangeRate", true, 5, ResHelper.GetString("dailyevidence.exchangerate"),
-                ((Cards.frmKaAmount)FRM.Card).ceAmount, FormatCType.fctRate, ColumnSortOrder.None, eCurrencyBinder.ecbRate);
+                ((Cards.frmKaAmount)FRM.Card).ceAmount, FormatCType.fctRate, ColumnSortOrder.None, eCurrencyBinder.ecbRate, 30);
             FRM.Fields.DefineColumn("CurrencyIsoCode", true, 6, ResHelper.GetString("dailyevidence.forex"),
-                ((Cards.frmKaAmount)FRM.Card).ceAmount, FormatCType.fctNone, ColumnSortOrder.None, eCurrencyBinder.ecbCode);
+                ((Cards.frmKaAmount)FRM.Card).ceAmount, FormatCType.fctNone, ColumnSortOrder.None, eCurrencyBinder.ecbCode, 30);
             FRM.Fields.DefineColumn("CurrencyAmount", true, 7, ResHelper.GetString("dailyevidence.forex.amount"),
                 ((Cards.frmKaAmount)FRM.Card).ceAmount, eCurrencyBinder.ecbCount);
             FRM.Fields.DefineColumn("CurrencyTotalDomestic", true, 8,

@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using Brimezo.SystemUtils;
 using Brimezo.Resources;
-using Brimezo.DataAccess.DataFields;
-using Brimezo.Application.Flow.Base;
 using Brimezo.Shared;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using System.Windows.Forms;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
+using static Brimezo.Application.Flow.Controls.BOLookUpCombo;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects
 {
@@ -58,7 +56,7 @@ public class boInsEvents : BaseBusinessObjects.AgendaEntity
    {
       // The tabs carry 0, 1 and 2, so -1 stands for no active tab and lists every event.
       int objectSource = Convert.ToInt32(FRM.ActiveTabsetValue ?? -1);
-      AgendaDataContext ctx = DAT.DC;
+      AgendaDataContext ctx = (AgendaDataContext)DAT.DC;
       var wh = ctx.InsuranceEventSet.Select(n => n);
       if (objectSource != -1) {
          wh = wh.Where(x => x.ObjectSource == objectSource);
@@ -135,7 +133,7 @@ public class boInsEvents : BaseBusinessObjects.AgendaEntity
       InsuranceObjectType insuranceType = CurrentObjectType();
       //filter
       DAT.Reload();
-      var wh = DAT.DC.InsuranceContractSet.Where(n => n.ObjectSource == (int)insuranceType);
+      var wh = ((AgendaDataContext)DAT.DC).InsuranceContractSet.Where(n => n.ObjectSource == (int)insuranceType);
       e.Combo.Properties.DataSource = wh;
    }
 

@@ -1,7 +1,6 @@
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.Application.Flow.Cards;
 using Brimezo.Application.Flow.Helpers;
-using Brimezo.Application.SystemUtils;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using System.Linq;
 

@@ -1,7 +1,7 @@
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.Application.Flow.Cards;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
+using static Brimezo.Application.Flow.Controls.BOLookUpCombo;
 using Brimezo.Application.Flow.Helpers;
 using Brimezo.Resources;
 using Brimezo.Shared;
@@ -111,7 +111,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                 ResHelper.GetString("dailyevidence.forexamount"), ((frmKaEstateCost)FRM.Card).ceSuma, eCurrencyBinder.ecbForeign);
             FRM.Fields.DefineColumn("ExchangeRate", false, 0,
                 ResHelper.GetString("dailyevidence.exchangerate"), ((frmKaEstateCost)FRM.Card).ceSuma, FormatCType.fctNone,
-                ColumnSortOrder.None, eCurrencyBinder.ecbRate);
+                ColumnSortOrder.None, eCurrencyBinder.ecbRate, 30);
             FRM.Fields.DefineColumn("CurrencyIsoCode", false, 0,
                 ResHelper.GetString("dailyevidence.forex"), ((frmKaEstateCost)FRM.Card).ceSuma, eCurrencyBinder.ecbCode);
             FRM.Fields.DefineColumn("AmountForeign", false, 0,
@@ -165,11 +165,11 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                     evidenceText,
                     true,
                     false,
-                    DETSourceMoving.RCost,
+                    DETSourceMoving.RealEstateCost,
                     "RCOST",
                     0,
-                    DETMoving.Out,
-                    DETSubtype.Normal,
+                    DETMoving.CurrentMinus,
+                    DETSubtype.ptNone,
                     o.BuyDate ?? DateTime.MinValue,
                     o.ExchangeRate ?? 0,
                     o.AmountForeign ?? 0,

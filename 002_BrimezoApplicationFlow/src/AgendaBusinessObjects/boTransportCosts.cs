@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using Brimezo.DataAccess.DataFields;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 
@@ -46,7 +44,7 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
       // Tabs are rebuilt from the current transport list: one tab per transport, holding its ID,
       // which LoadData and the clear handler read back.
       FRM.RemoveTabsets();
-      AgendaDataContext ctx = DAT.DC;
+      AgendaDataContext ctx = (AgendaDataContext)DAT.DC;
 
       var ects = ctx.TransportSet.Select(n => n).ToList();
       foreach (var ect in ects)
@@ -67,7 +65,7 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
       // A null active tab becomes 0, and 0 means no filter: all cost rows are listed.
       Int64 activeTransportID = Convert.ToInt64(FRM.ActiveTabsetValue ?? 0);
 
-      AgendaDataContext ctx = DAT.DC;
+      AgendaDataContext ctx = (AgendaDataContext)DAT.DC;
       var transports = ctx.TransportSet.Select(n => n).ToList();
       var wh = ctx.CarCostSet.Select(n => n);
       if (activeTransportID != 0) {
@@ -172,7 +170,7 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
       //do not delete it because the code that binds the control is executed everytime
       //this event is triggered. 
 
-      AgendaDataContext ctx = DAT.DC;
+      AgendaDataContext ctx = (AgendaDataContext)DAT.DC;
       var trans = ctx.TransportSet.Select(n => n);
       e.Combo.Properties.DataSource = trans;
    }
@@ -210,11 +208,11 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
             totalColumnCaption, //caption
             true, //isPositive(true if expense, cost), bool
             false, //isLocked, bool
-            Shared.DETSourceMoving.detMove_TCost, //=3 transport daily cost
+            Shared.DETSourceMoving.TransportCost, //=3 transport daily cost
             "TCOST",
             0, //Int64 sourceID
-            Shared.DETMoving.detmDeclared, //=1
-            Shared.DETSubtype.detsUndefined, //=0
+            Shared.DETMoving.CurrentMinus, //=1
+            Shared.DETSubtype.ptNone, //=0
             record.BuyDate ?? DateTime.MinValue, 
             record.ExchangeRate ?? 0,
             record.AmountForeign ?? 0,

@@ -5,7 +5,7 @@ using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using System.Windows.Forms;
 using Brimezo.Application.Flow.Cards;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
+using static Brimezo.Application.Flow.Controls.BOLookUpCombo;
 using Brimezo.Application.Flow.Helpers;
 
 namespace Brimezo.Application.Flow.AgendaBusinessObjects

@@ -57,7 +57,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			// password.
 			if (txtNazov.Text == String.Empty)
 			{
-				Messages.ShowMessage(ResHelper.GetString("app.badusername"), MessageInfoType.Stop);
+				Messages.ShowMessage(ResHelper.GetString("app.badusername"), MessageInfoType.Error);
 				txtNazov.Focus();
 				// Resetting the result keeps the dialog open after the warning instead of closing
 				// it with OK.
@@ -67,7 +67,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			// Trim makes a password of only spaces count as empty.
 			if (txtPasswordA.Text.Trim() == String.Empty)
 			{
-				Messages.ShowMessage(ResHelper.GetString("warnings.agenda.passwordrequired"), MessageInfoType.Stop);
+				Messages.ShowMessage(ResHelper.GetString("warnings.agenda.passwordrequired"), MessageInfoType.Error);
 				txtPasswordA.Focus();
 				this.DialogResult = DialogResult.None;
 				return;
@@ -76,7 +76,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			// space in one entry fails the match.
 			if (txtPasswordA.Text != txtPasswordB.Text)
 			{
-				Messages.ShowMessage(ResHelper.GetString("warnings.agenda.passworddifferent"), MessageInfoType.Stop);
+				Messages.ShowMessage(ResHelper.GetString("warnings.agenda.passworddifferent"), MessageInfoType.Error);
 				txtPasswordB.Focus();
 				this.DialogResult = DialogResult.None;
 				return;

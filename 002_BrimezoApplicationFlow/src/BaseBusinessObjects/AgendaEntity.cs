@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
 using Brimezo.Application.Flow.Helpers;
-using Brimezo.Domain;
 using Brimezo.DataAccess;
-using Brimezo.GUI.BaseClasses.Form;
 using Brimezo.DataAccess.EntityModels.Agenda;
-using Brimezo.Domain.Entities.Agenda;
 
 namespace Brimezo.Application.Flow.BaseBusinessObjects
 {

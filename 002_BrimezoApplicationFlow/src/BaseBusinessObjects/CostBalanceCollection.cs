@@ -18,28 +18,28 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects {
             string isIncome = Brimezo.Resources.ResHelper.GetString("detmenu.income");
             string isCost = Brimezo.Resources.ResHelper.GetString("detmenu.outcome");
 
-            System.Collections.Generic.List<Brimezo.DataAccess.EntityModels.Agenda.DailyEvidenceType> types = items.DC.DailyEvidenceTypeSet.Where(n => n.KindOf==(int)Brimezo.Shared.DETKindOf.Acquisition || n.KindOf == (int)Brimezo.Shared.DETKindOf.Income || n.KindOf == (int)Brimezo.Shared.DETKindOf.Wage).ToList();
+            System.Collections.Generic.List<Brimezo.DataAccess.EntityModels.Agenda.DailyEvidenceType> types = items.DC.DailyEvidenceTypeSet.Where(n => n.KindOf==(int)Brimezo.Shared.DETGroupType.CurrentCost || n.KindOf == (int)Brimezo.Shared.DETGroupType.CurrentIncome || n.KindOf == (int)Brimezo.Shared.DETGroupType.CurrentCostsAndIncomes).ToList();
 
             // build balances
             foreach (Brimezo.DataAccess.EntityModels.Agenda.DailyEvidenceType type in types) {
                 decimal removeSum = 0;
                 decimal addSum = 0;
 
-                addSum = items.GetEvidenceTypeTotal(type.ID, Brimezo.Shared.DETMoving.Output);
-                removeSum = items.GetEvidenceTypeTotal(type.ID, Brimezo.Shared.DETMoving.Input);
+                addSum = items.GetEvidenceTypeTotal(type.ID, Brimezo.Shared.DETMoving.CurrentMinus);
+                removeSum = items.GetEvidenceTypeTotal(type.ID, Brimezo.Shared.DETMoving.CurrentPlus);
 
                 Brimezo.Application.Flow.BaseBusinessObjects.BalanceItem item = new BalanceItem() { ID = type.ID, Name = type.Title, Code = type.DetTypeCode };
 
                 switch (type.KindOf) {
-                    case (int)Brimezo.Shared.DETKindOf.Acquisition:
+                    case (int)Brimezo.Shared.DETGroupType.CurrentCost:
                         // Acquisition is a cost, so outputs count positive: output 500 and input
                         // 120 give a cost balance of 380.
                         item.Balance = addSum - removeSum;
                         item.IsPlus = false;
                         item.TypeName = isCost;
                         break;
-                    case (int)Brimezo.Shared.DETKindOf.Income:
-                    case (int)Brimezo.Shared.DETKindOf.Wage:
+                    case (int)Brimezo.Shared.DETGroupType.CurrentIncome:
+                    case (int)Brimezo.Shared.DETGroupType.CurrentCostsAndIncomes:
                         // Income and wage take the opposite sign, with inputs as the positive
                         // side: input 900 and output 100 give 800.
                         item.Balance = removeSum - addSum;
@@ -64,7 +64,7 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects {
 
             {
                 // fuel
-                decimal sumFuel = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)1, Brimezo.Shared.DETMoving.Output);
+                decimal sumFuel = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)1, Brimezo.Shared.DETMoving.CurrentMinus);
                 if (sumFuel != 0) {
                     Brimezo.Application.Flow.BaseBusinessObjects.BalanceItem item = new BalanceItem() { Balance = sumFuel, Code = "PHM", IsPlus = false, ID = 0, TypeName = isCost, Name = Brimezo.Resources.ResHelper.GetString("bo.fuelbuys.edit") };
 
@@ -78,7 +78,7 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects {
                 }
 
                 // trans cost
-                decimal sumTrans = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)3, Brimezo.Shared.DETMoving.Output);
+                decimal sumTrans = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)3, Brimezo.Shared.DETMoving.CurrentMinus);
                 if (sumTrans != 0) {
                     Brimezo.Application.Flow.BaseBusinessObjects.BalanceItem item = new BalanceItem() { Balance = sumTrans, Code = "TCOST", IsPlus = false, ID = 0, TypeName = isCost, Name = Brimezo.Resources.ResHelper.GetString("bo.trancosts.edit") };
 
@@ -91,7 +91,7 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects {
                 }
 
                 // real cost
-                decimal sumCost = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)4, Brimezo.Shared.DETMoving.Output);
+                decimal sumCost = items.GetSourceTotal((Brimezo.Shared.DETSourceMoving)4, Brimezo.Shared.DETMoving.CurrentMinus);
                 if (sumCost != 0) {
                     Brimezo.Application.Flow.BaseBusinessObjects.BalanceItem item = new BalanceItem() { Balance = sumCost, Code = "RCOST", IsPlus = false, ID = 0, TypeName = isCost, Name = Brimezo.Resources.ResHelper.GetString("bo.realcosts.edit") };
 

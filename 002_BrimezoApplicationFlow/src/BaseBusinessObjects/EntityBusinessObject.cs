@@ -28,7 +28,20 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
         public IReportManager ReportManager { get; set; }
         protected BusinessSubObjectCollection SubObjects { get; set; }
         protected bool EnabledTabDataLoading { get; set; }
-        protected bool AllowStrongDelete { get; set; }
+        private bool allowStrongDelete;
+
+        /// <summary>
+        /// Whether "delete marked" is offered; setting it rebuilds the Other popup.
+        /// </summary>
+        protected bool AllowStrongDelete
+        {
+            get { return this.allowStrongDelete; }
+            set
+            {
+                this.allowStrongDelete = value;
+                this.ConstructOtherPopup();
+            }
+        }
 
         protected EntityBusinessObject(string entitySetName, Type entityType, FormHelper formHelper, IDataHelper dataHelper)
         {
@@ -45,8 +58,8 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
             // Without an open agenda the user ID is 0.
             this.UserID = CyvivioEnvironment.IsAgenda ? CyvivioEnvironment.ActiveAgenda.UserInfo.ID : 0;
             this.FRM = formHelper;
-            // Handlers are wired here, before the data helper is assigned, so the popup built now
-            // sees the default AllowStrongDelete of false, not the true set below.
+            // Handlers are wired here, before the data helper is assigned; the popup is built again
+            // by each setting of AllowStrongDelete, here and in the subclasses.
             this.InitFormHelper();
             this.DAT = dataHelper;
             this.ParentEntityKeyField = null;

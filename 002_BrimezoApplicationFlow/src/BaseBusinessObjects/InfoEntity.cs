@@ -1,6 +1,5 @@
 using System;
 using Brimezo.Application;
-using Brimezo.SystemUtils.DataTableHelpers;
 using System.Windows.Forms;
 using Brimezo.SystemUtils;
 using Brimezo.Application.Flow.Helpers;

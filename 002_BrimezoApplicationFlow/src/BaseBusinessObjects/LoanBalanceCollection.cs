@@ -40,8 +40,8 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
 
                 // Both totals go through the collection's own GetEvidenceTypeTotal, so they
                 // respect the date filter given to the base class.
-                amountPlus = newCollection.GetEvidenceTypeTotal(type.ID, DETMoving.Plus);
-                amountMinus = newCollection.GetEvidenceTypeTotal(type.ID, DETMoving.Minus);
+                amountPlus = newCollection.GetEvidenceTypeTotal(type.ID, DETMoving.LoanPlus);
+                amountMinus = newCollection.GetEvidenceTypeTotal(type.ID, DETMoving.LoanMinus);
 
                 // The balance is the incoming total minus the outgoing total. For example, 1500 in
                 // and 400 out gives a balance of 1100, and 200 in and 500 out gives -300. IsPlus

@@ -23,7 +23,7 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
             // through its DC and its date filter settings.
             SavingBalanceCollection balanceCollection = new SavingBalanceCollection(useDateFilter, fromDate, toDate);
             var TypeName = ResHelper.GetString("wizard.newtype.saving");
-            var resultDetSource = balanceCollection.DC.DailyEvidenceTypeSet.Where(n => n.KindOf == (int)DETGroupType.Saving).ToList();
+            var resultDetSource = balanceCollection.DC.DailyEvidenceTypeSet.Where(n => n.KindOf == (int)DETGroupType.Savings).ToList();
             foreach (var detIndex in resultDetSource)
             {
                 decimal receiptAmount = 0;
@@ -31,8 +31,8 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
 
                 // Balance is receipts minus expenses, e.g. 1500 in and 400 out gives 1100; a type
                 // with no entries gets 0 for both and a balance of 0.
-                receiptAmount = balanceCollection.GetEvidenceTypeTotal(detIndex.ID, DETMoving.Receipt);
-                expenseAmount = balanceCollection.GetEvidenceTypeTotal(detIndex.ID, DETMoving.Expense);
+                receiptAmount = balanceCollection.GetEvidenceTypeTotal(detIndex.ID, DETMoving.SavingPlus);
+                expenseAmount = balanceCollection.GetEvidenceTypeTotal(detIndex.ID, DETMoving.SavingMinus);
 
                 // IsPlus is set for every saving item, whatever the sign of Balance.
                 var newItem = new BalanceItem

@@ -2,7 +2,6 @@ using System;
 using System.Text;
 using System.Data;
 using Brimezo.Application.Flow.AgendaBusinessObjects;
-using Brimezo.Application.Flow.CommonObjects;
 using Brimezo.SystemUtils;
 using DevExpress.XtraEditors.Controls;
 

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Text;
 using System.Data.Objects;
 using System.Windows.Forms;
-using Brimezo.SystemUtils.Forms;
 using Brimezo.DataAccess.EntityModels.Agenda;
 using Brimezo.Resources;
 using DevExpress.Utils;

@@ -3,12 +3,10 @@ using System.Linq;
 using System.Text;
 
 using Brimezo.GUI;
-using Brimezo.Application.Flow.WizardForms;
 using Brimezo.Application.Flow.Helpers;
 using Brimezo.DataAccess;
 using Brimezo.DataAccess.EntityModels;
 using Brimezo.DataAccess.EntityModels.Main;
-using Brimezo.DataAccess.EntityModels.Homebanking;
 using Brimezo.Resources;
 using Brimezo.SystemUtils;
 using System.Windows.Forms;
@@ -49,11 +47,11 @@ namespace Brimezo.Application.Flow.CoreBusinessObjects
             {
                 if (CyvivioEnvironment.ActiveAgenda.IdentityGUID == removeGuid)
                 {
-                    Messages.ShowMessage(ResHelper.GetString("agendalist.cannotremove"), MessageInfoType.Stop);
+                    Messages.ShowMessage(ResHelper.GetString("agendalist.cannotremove"), MessageInfoType.Error);
                     return;
                 }
             }
-            if (Messages.ShowMessage(ResHelper.GetString("agendalist.removequestion"), MessageInfoType.Confirmation) == DialogResult.Yes)
+            if (Messages.ShowMessage(ResHelper.GetString("agendalist.removequestion"), MessageInfoType.Question) == DialogResult.Yes)
             {
                 MainDataContext dc = (MainDataContext)DAT.DC;
                 // Every row with this GUID is deleted, so duplicate registrations of the same
@@ -133,7 +131,7 @@ namespace Brimezo.Application.Flow.CoreBusinessObjects
         {
             FRM.ClearForm();
 
-            long id = DAT.DC.GenID(EntityType.Name);
+            long id = ((ICyvivioDataContext)DAT.DC).GenID(EntityType.Name);
             //id in this case is not value of AgendaID
             //bacause this field does not identify newly registered agenda
             //that's why we do not pass it to SaveRecord method here

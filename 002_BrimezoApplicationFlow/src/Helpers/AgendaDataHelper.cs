@@ -3,14 +3,6 @@ using Brimezo.Application.Flow.BaseBusinessObjects;
 using Brimezo.Application.Flow.Helpers;
 using Brimezo.DataAccess;
 using Brimezo.DataAccess.EntityModels.Agenda;
-using Brimezo.Domain;
-using Brimezo.Domain.BusinessAlergen;
-using Brimezo.Domain.BusinessCoh;
-using Brimezo.Domain.BusinessOvk;
-using Brimezo.Domain.Entities.Agenda;
-using Brimezo.Domain.Entities.Homebanking;
-using Brimezo.GUI.BaseClasses.Grid;
-using Brimezo.Session;
 using Brimezo.SystemUtils;
 
 namespace Brimezo.Application.Flow.Helpers

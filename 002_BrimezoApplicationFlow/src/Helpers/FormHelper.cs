@@ -8,19 +8,15 @@ using System.Windows.Forms;
 using System.Globalization;
 
 using Brimezo.SystemUtils;
-using Brimezo.DataAccess.Homebanking;
 
 using Brimezo.Application.Flow.Cards;
-using Brimezo.Application.Flow.Cards.Common;
 using Brimezo.Resources;
 using Brimezo.Application.Flow.ListFormObjects;
 using Brimezo.Application.Flow.Controls;
-using Brimezo.Application.Flow.Report;
 using Brimezo.GUI.Controls;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using Brimezo.Shared.WorkMode;
 
 namespace Brimezo.Application.Flow.Helpers
 {

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Brimezo.Application.Flow;
-using Brimezo.Application.Flow.Controls.BOLookUpCombo;
+using static Brimezo.Application.Flow.Controls.BOLookUpCombo;
 using Brimezo.Application.Flow.BaseBusinessObjects;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraReports.UI;
@@ -36,7 +36,7 @@ namespace Brimezo.Reporting.ReportObjects
             this.UseDateFilter = false;
             diffItems = new List<MoneyDiffItem>();
             (ReportForm as frmBudgetBalanceFormReport).cmbBudget.OnBindingDataSource += new EventHandler<BoLookBindingEventArgs>(cmbBudget_OnBindingDataSource);
-            (ReportForm as frmBudgetBalanceFormReport).cmbBudget.LoadFromBusinessObject(typeof(Budget), "Title", "ID");
+            (ReportForm as frmBudgetBalanceFormReport).cmbBudget.LoadFromBusinessObject(typeof(Brimezo.Application.Flow.AgendaBusinessObjects.boBudgets), "Title", "ID");
             (ReportForm as frmBudgetBalanceFormReport).cmbBudget.ShowColumn("Title", ResHelper.GetString("app.name"));
             (ReportForm as frmBudgetBalanceFormReport).cmbBudget.ShowColumn("BudgetTypeName", ResHelper.GetString("budget.type"));
             (ReportForm as frmBudgetBalanceFormReport).cmbBudget.ShowColumn("EraName", ResHelper.GetString("budget.era"));
@@ -71,7 +71,7 @@ namespace Brimezo.Reporting.ReportObjects
             long selectedBudgetID = Convert.ToInt64(selected);
             if (selectedBudgetID == 0)
             {
-                Messages.ShowMessage(ResHelper.GetString("budget.mustselect"), MessageInfoType.Information);
+                Messages.ShowMessage(ResHelper.GetString("budget.mustselect"), MessageInfoType.Info);
                 e.Cancel = true;
             }
 
@@ -107,21 +107,21 @@ namespace Brimezo.Reporting.ReportObjects
                 int actualHalfYear = DateTimeUtils.ActualHalfYear();
                 switch ((EraTypes)budget.BudgetType)
                 {
-                    case EraTypes.Monthly:
+                    case EraTypes.monthly:
                         from = new DateTime(actualYear, actualMonth, 1);
                         // DaysInMonth yields 28 or 29 for February, so the period always ends on
                         // the true last day.
                         to = new DateTime(actualYear, actualMonth, DateTime.DaysInMonth(actualYear, actualMonth));
                         break;
-                    case EraTypes.Quarterly:
+                    case EraTypes.quarterly:
                         from = DateTimeUtils.FirstDateOfQuarter(actualQuarter, actualYear);
                         to = DateTimeUtils.LastDateOfQuarter(actualQuarter, actualYear);
                         break;
-                    case EraTypes.HalfYearly:
+                    case EraTypes.halfyearly:
                         from = DateTimeUtils.FirstDateOfHalfYear(actualHalfYear, actualYear);
                         to = DateTimeUtils.LastDateOfHalfYear(actualHalfYear, actualYear);
                         break;
-                    case EraTypes.Yearly:
+                    case EraTypes.yearly:
                         from = new DateTime(actualYear, 1, 1);
                         to = new DateTime(actualYear, 12, 31);
                         break;
@@ -176,17 +176,17 @@ namespace Brimezo.Reporting.ReportObjects
                     decimal realAmount = 0;
                     switch (sourceMoving)
                     {
-                        case DETSourceMoving.ByDocument:
+                        case DETSourceMoving.Fuelling:
                             realAmount = (from n in allBalances
                                           where n.Code == "PHM"
                                           select n.Balance).SingleOrDefault();
                             break;
-                        case DETSourceMoving.ByCost:
+                        case DETSourceMoving.TransportCost:
                             realAmount = (from n in allBalances
                                           where n.Code == "TCOST"
                                           select n.Balance).SingleOrDefault();
                             break;
-                        case DETSourceMoving.ByIncome:
+                        case DETSourceMoving.RealEstateCost:
                             realAmount = (from n in allBalances
                                           where n.Code == "RCOST"
                                           select n.Balance).SingleOrDefault();

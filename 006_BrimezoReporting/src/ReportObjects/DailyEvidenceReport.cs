@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.Helpers;
-using Brimezo.Application.Flow.Models;
 using Brimezo.DataAccess;
 using Brimezo.Resources;
 using Brimezo.DataAccess.EntityModels.Agenda;

@@ -1,0 +1,14 @@
+namespace Brimezo.Reporting
+{
+    /// <summary>
+    /// Options of the exchange-rate list: optionally only the rates of one currency.
+    /// </summary>
+    public partial class frmCurrencyListReport : frmReport
+    {
+        public frmCurrencyListReport()
+            : base()
+        {
+            InitializeComponent();
+        }
+    }
+}
