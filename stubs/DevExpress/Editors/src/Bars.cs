@@ -92,6 +92,12 @@ namespace DevExpress.XtraBars
 		/// <summary>The links of the item in its containers.</summary>
 		internal IList<BarItemLink> Links { get { return links; } }
 
+		/// <summary>Clicks the item from code.</summary>
+		public void PerformClick()
+		{
+			PerformClick(Links.Count > 0 ? Links[0] : null);
+		}
+
 		/// <summary>Raises ItemClick as a click on the given link (or on the item).</summary>
 		internal void PerformClick(BarItemLink link)
 		{
@@ -329,12 +335,6 @@ namespace DevExpress.XtraBars
 		{
 			get { return dropDownControl; }
 			set { dropDownControl = value; RecreateLinks(); }
-		}
-
-		/// <summary>Clicks the item from code.</summary>
-		public void ClickNow()
-		{
-			PerformClick(Links.Count > 0 ? Links[0] : null);
 		}
 
 		void RecreateLinks()
