@@ -11,7 +11,7 @@ using Brimezo.SystemUtils;
 namespace Brimezo.Statistics.Charts
 {
     /// <summary>
-    /// Column chart of monthly costs against monthly incomes for car ledger entries, in the active
+    /// Column chart of monthly costs against monthly incomes for cash journal entries, in the active
     /// agenda's currency.
     /// </summary>
     internal class chrCostFlow : BaseChart
@@ -35,8 +35,8 @@ namespace Brimezo.Statistics.Charts
 
                 // Each list holds one item per calendar month that has at least one payment, so
                 // months with no payments have no column.
-                List<PeriodItem> costsCollection = GetMonthlyMoving(Shared.DETMoving.Outlay, fromDate, toDate);
-                List<PeriodItem> incomesCollection = GetMonthlyMoving(Shared.DETMoving.Profit, fromDate, toDate);
+                List<PeriodItem> costsCollection = GetMonthlyMoving(Shared.DETMoving.CurrentMinus, fromDate, toDate);
+                List<PeriodItem> incomesCollection = GetMonthlyMoving(Shared.DETMoving.CurrentPlus, fromDate, toDate);
 
                 // creating columns for costs
                 Series series = AddSeries(ResHelper.GetString("budget.costs"), ResHelper.GetString("budget.costs"), SeriesChartType.Column);
@@ -68,9 +68,9 @@ namespace Brimezo.Statistics.Charts
         {
             // Grouping key year*100+month gives one group per calendar month, for example March
             // 2014 becomes 201403.
-            bool isPlus = (moving == Shared.DETMoving.Profit);
+            bool isPlus = (moving == Shared.DETMoving.CurrentPlus);
             var queryResults = (from DailyEvidence n in dc.DailyEvidenceSet
-                                where n.Source == (int)Shared.DETDailyEvidenceSource.CarLedger
+                                where n.Source == (int)Shared.DETSourceMoving.DailyEvidence
                                      && n.DailyEvidenceKindOf == (int)moving
                                      && n.PayDate <= toDate && n.PayDate >= fromDate
                                 group n by n.PayDate.Value.Year * 100 + n.PayDate.Value.Month into g

@@ -8,12 +8,12 @@ using Brimezo.SystemUtils.Exceptions;
 using Brimezo.Resources;
 using Brimezo.Application.Flow;
 using Brimezo.SystemUtils;
-using Brimezo.Shared.Enums;
+using Brimezo.Shared;
 
 namespace Brimezo.Statistics.Charts
 {
     /// <summary>
-    /// Line chart of the running balance of paid operator invoices in the home currency.
+    /// Line chart of the running balance of the journal's loans in the home currency.
     /// </summary>
     class chrIndebtedness : BaseChart
     {
@@ -59,33 +59,33 @@ namespace Brimezo.Statistics.Charts
 
         private List<PeriodItem> GetMonthlyMoving(DateTime fromDate, DateTime toDate)
         {
-            // The balance carried in from before the range is income paid before fromDate minus
-            // costs paid before fromDate. Each sum is null when no rows match, so both are treated
-            // as zero below.
-            decimal? previousMovingCost = dc.DailyEvidenceSet.Where(n => n.Source == (int)DailyEvidenceSource.Operator
-                                                                && n.DailyEvidenceKindOf == (int)DailyEvidenceTypes.EvidenceInvoiceReceived
+            // The balance carried in from before the range is loans drawn before fromDate minus
+            // loans paid off before fromDate. Each sum is null when no rows match, so both are
+            // treated as zero below.
+            decimal? previousMovingCost = dc.DailyEvidenceSet.Where(n => n.Source == (int)DETSourceMoving.DailyEvidence
+                                                                && n.DailyEvidenceKindOf == (int)DETMoving.LoanMinus
                                                                 && n.PayDate.Value < fromDate)
                                                              .Sum(x => x.CurrencyTotalDomestic);
 
-            decimal? previousMovingIncome = dc.DailyEvidenceSet.Where(n => n.Source == (int)DailyEvidenceSource.Operator
-                                                                        && n.DailyEvidenceKindOf == (int)DailyEvidenceTypes.EvidenceInvoiceIssued
+            decimal? previousMovingIncome = dc.DailyEvidenceSet.Where(n => n.Source == (int)DETSourceMoving.DailyEvidence
+                                                                        && n.DailyEvidenceKindOf == (int)DETMoving.LoanPlus
                                                                         && n.PayDate < fromDate)
                                                               .Select(n => n.CurrencyTotalDomestic)
                                                               .Sum();
 
             decimal? currentMoving = (previousMovingIncome ?? 0) - (previousMovingCost ?? 0);
 
-            // Issued invoices add to the balance and received invoices subtract. Only invoices
-            // paid inside the range, bounds included, become points.
+            // Drawdowns add to the balance and payoffs subtract. Only entries paid inside the range,
+            // bounds included, become points.
             var list = from n in dc.DailyEvidenceSet
-                       where n.Source == (int)DailyEvidenceSource.Operator
-                       && (n.DailyEvidenceKindOf == (int)DailyEvidenceTypes.EvidenceInvoiceIssued || n.DailyEvidenceKindOf == (int)DailyEvidenceTypes.EvidenceInvoiceReceived)
+                       where n.Source == (int)DETSourceMoving.DailyEvidence
+                       && (n.DailyEvidenceKindOf == (int)DETMoving.LoanPlus || n.DailyEvidenceKindOf == (int)DETMoving.LoanMinus)
                        && n.PayDate <= toDate && n.PayDate >= fromDate
                        select new PeriodItem()
                        {
                            Date = n.PayDate ?? DateTime.Now,
                            Value = n.CurrencyTotalDomestic ?? 0,
-                           IsPlus = n.DailyEvidenceKindOf == (int)DailyEvidenceTypes.EvidenceInvoiceIssued
+                           IsPlus = n.DailyEvidenceKindOf == (int)DETMoving.LoanPlus
                        };
 
             // The query is run first and then ordered by pay date in memory, because the running
@@ -93,7 +93,7 @@ namespace Brimezo.Statistics.Charts
             IOrderedEnumerable<PeriodItem> orderedList = list.ToList().OrderBy(x => x.Date);
 
             // Each item's Value is replaced by the balance after that payment. Example: carried
-            // balance 100, then income 50, then cost 30 gives points 150 and 120.
+            // balance 100, then drawdown 50, then payoff 30 gives points 150 and 120.
             foreach (PeriodItem item in orderedList)
             {
                 item.Value = (currentMoving ?? 0) + (item.IsPlus ? item.Value : item.Value * (-1));
