@@ -1,6 +1,7 @@
 // Stand-in for the DevExpress WinForms suite (DevExpress.XtraEditors): the form, user control, panel, group box,
 // label and button, as the plain WinForms controls they stand for.
 using System;
+using System.Reflection;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -123,9 +124,31 @@ namespace DevExpress.XtraEditors
 	/// <summary>A push button; works as a form's accept or cancel button.</summary>
 	public class SimpleButton : Button
 	{
+		static readonly FieldInfo formResult = typeof(Form).GetField("dialog_result", BindingFlags.NonPublic | BindingFlags.Instance);
 		UserLookAndFeel lookAndFeel = new UserLookAndFeel();
 
 		public UserLookAndFeel LookAndFeel { get { return lookAndFeel; } }
+
+		/// <summary>
+		/// As in WinForms, the button's DialogResult is given to its modal form before Click runs, and a
+		/// Click handler that sets the form's DialogResult back to None keeps the form open. (Mono closes
+		/// the form as soon as the result is set, before Click runs.)
+		/// </summary>
+		protected override void OnClick(EventArgs e)
+		{
+			Form form = FindForm();
+			DialogResult result = DialogResult;
+			if (result == DialogResult.None || form == null || !form.Modal || formResult == null)
+			{
+				base.OnClick(e);
+				return;
+			}
+			formResult.SetValue(form, result);
+			DialogResult = DialogResult.None;
+			try { base.OnClick(e); }
+			finally { DialogResult = result; }
+			if (form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;
+		}
 	}
 
 	/// <summary>Appearance of one item drawn in a drop-down list.</summary>
