@@ -392,7 +392,7 @@ namespace Brimezo.Application.Flow
 					this.lblSaving.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
 					this.lblSaving.LineLocation = DevExpress.XtraEditors.LineLocation.Right;
 					this.lblSaving.LineVisible = true;
-					this.lblSaving.Location = new System.Drawing.Point(53, 179);
+					this.lblSaving.Location = new System.Drawing.Point(53, 343);
 					this.lblSaving.Margin = new System.Windows.Forms.Padding(30, 3, 3, 3);
 					this.lblSaving.Name = "lblSaving";
 					this.lblSaving.Padding = new System.Windows.Forms.Padding(30, 0, 0, 0);
@@ -405,7 +405,7 @@ namespace Brimezo.Application.Flow
 					this.lblCurrentIncome.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
 					this.lblCurrentIncome.LineLocation = DevExpress.XtraEditors.LineLocation.Right;
 					this.lblCurrentIncome.LineVisible = true;
-					this.lblCurrentIncome.Location = new System.Drawing.Point(53, 242);
+					this.lblCurrentIncome.Location = new System.Drawing.Point(53, 179);
 					this.lblCurrentIncome.Margin = new System.Windows.Forms.Padding(30, 3, 3, 3);
 					this.lblCurrentIncome.Name = "lblCurrentIncome";
 					this.lblCurrentIncome.Padding = new System.Windows.Forms.Padding(30, 0, 0, 0);
@@ -431,7 +431,7 @@ namespace Brimezo.Application.Flow
 					this.lblMixed.AutoSizeMode = DevExpress.XtraEditors.LabelAutoSizeMode.Vertical;
 					this.lblMixed.LineLocation = DevExpress.XtraEditors.LineLocation.Right;
 					this.lblMixed.LineVisible = true;
-					this.lblMixed.Location = new System.Drawing.Point(53, 343);
+					this.lblMixed.Location = new System.Drawing.Point(53, 242);
 					this.lblMixed.Margin = new System.Windows.Forms.Padding(30, 3, 3, 3);
 					this.lblMixed.Name = "lblMixed";
 					this.lblMixed.Padding = new System.Windows.Forms.Padding(30, 0, 0, 0);
