@@ -685,7 +685,7 @@ namespace Brimezo.Application.Flow
             User usr = new User()
             {
                 DisplayName = AUserName,
-                ID = DC.GenID("USERS"),
+                ID = DC.GenID("User"),
                 IsAdmin = AsAdmin,
                 Lock = false,
                 Mark = false,
@@ -709,7 +709,7 @@ namespace Brimezo.Application.Flow
             User usr = new User()
             {
                 DisplayName = AUserName,
-                ID = DC.GenID("USERS"),
+                ID = DC.GenID("User"),
                 IsAdmin = AsAdmin,
                 Lock = false,
                 Mark = false,

@@ -25,7 +25,7 @@ namespace Brimezo.DataAccess
         public static string GetConnectionString(string fileName, string modelName)
         {
             string connString = GetConnectionString(fileName);
-            var modelUri = String.Format("res://*/{0}.csdl|res://*/{0}.ssdl|res://*/{0}.msl", modelName);
+            var modelUri = String.Format("res://Brimezo.DataAccess/{0}.csdl|res://Brimezo.DataAccess/{0}.ssdl|res://Brimezo.DataAccess/{0}.msl", modelName);
             var conn = new EntityConnectionStringBuilder
             {
                 Provider = "System.Data.SqlServerCe.3.5",

@@ -108,9 +108,11 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                                 // All previous rates for the returned date and home currency are
                                 // deleted first. This stops a repeat download from creating
                                 // duplicate rows.
+                                DateTime rateDate = cl.items[0].Date;
+                                string domesticCode = cl.DomesticCode;
                                 List<ExchangeRatesList> ltmp = (from n in adc.ExchangeRatesListSet
-                                                                where n.RateDate == cl.items[0].Date
-                                                                && n.HomeCurrencyIsoCode == cl.DomesticCode
+                                                                where n.RateDate == rateDate
+                                                                && n.HomeCurrencyIsoCode == domesticCode
                                                                 select n).ToList();
                                 foreach (ExchangeRatesList aa in ltmp)
                                 {

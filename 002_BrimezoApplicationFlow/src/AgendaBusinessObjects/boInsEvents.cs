@@ -66,7 +66,7 @@ public class boInsEvents : BaseBusinessObjects.AgendaEntity
       // matching contract gets a null name.
       foreach (var insuranceEvent in wh)
       {
-         insuranceEvent.ContractName = ctx.InsuranceContractSet.Where(x => x.ID == insuranceEvent.ContractID).Select(x => string.Format(@"{0} ({1})", x.Description, x.ContractNo)).SingleOrDefault();
+         insuranceEvent.ContractName = ctx.InsuranceContractSet.Where(x => x.ID == insuranceEvent.ContractID).AsEnumerable().Select(x => string.Format(@"{0} ({1})", x.Description, x.ContractNo)).SingleOrDefault();
       }
       
 
