@@ -235,9 +235,12 @@ namespace Brimezo.Application.Flow.Controls
             label10.Text = ResHelper.GetString("exrates.exrate");
             txtMena.ToolTip = ResHelper.GetString("exrates.f7tooltip");
             // Item order must stay home then foreign, because index 0 means domestic everywhere.
+            // The chosen mode is kept: the designer's text matches no item in another language.
+            int mode = Math.Max(Combo.SelectedIndex, 0);
             Combo.Properties.Items.Clear();
             Combo.Properties.Items.Add(ResHelper.GetString("exrates.homecurrency"));
             Combo.Properties.Items.Add(ResHelper.GetString("exrates.forex"));
+            Combo.SelectedIndex = mode;
         }
 
         private void CurrencyEdit_Load(object sender, EventArgs e)
