@@ -27,6 +27,12 @@ namespace Brimezo.Application.Flow
             label1.Text = ResHelper.GetString("app.code");
             label2.Text = ResHelper.GetString("app.name");
             label3.Text = ResHelper.GetString("app.type");
+            label4.Text = ResHelper.GetString("estates.ownership");
+            label5.Text = ResHelper.GetString("estates.cadastralarea");
+            label6.Text = ResHelper.GetString("estates.ownershipsheet");
+            label7.Text = ResHelper.GetString("estates.parcel");
+            label8.Text = ResHelper.GetString("estates.landtype");
+            label9.Text = ResHelper.GetString("estates.area");
             label10.Text = ResHelper.GetString("transport.evidencenumber");
         }
     }

@@ -29,6 +29,7 @@ namespace Brimezo.Application.Flow
             label3.Text = ResHelper.GetString("wizard.agenda.string08");
             label4.Text = ResHelper.GetString("lw.password");
             label5.Text = ResHelper.GetString("wizard.agenda.string13");
+            this.Text = ResHelper.GetString("bo.agenda.append");
         }
 
         private void btnOK_Click(object sender, EventArgs e)

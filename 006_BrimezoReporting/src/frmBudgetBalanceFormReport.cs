@@ -1,3 +1,5 @@
+using Brimezo.Resources;
+
 namespace Brimezo.Reporting
 {
     /// <summary>
@@ -10,6 +12,12 @@ namespace Brimezo.Reporting
             : base()
         {
             InitializeComponent();
+        }
+
+        protected override void Translate()
+        {
+            base.Translate();
+            this.chkUseActual.Text = ResHelper.GetString("report.useactual");
         }
     }
 }

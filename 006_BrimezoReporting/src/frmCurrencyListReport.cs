@@ -1,3 +1,5 @@
+using Brimezo.Resources;
+
 namespace Brimezo.Reporting
 {
     /// <summary>
@@ -9,6 +11,12 @@ namespace Brimezo.Reporting
             : base()
         {
             InitializeComponent();
+        }
+
+        protected override void Translate()
+        {
+            base.Translate();
+            this.chkOnlyCurrency.Text = ResHelper.GetString("report.onlycurrency");
         }
     }
 }

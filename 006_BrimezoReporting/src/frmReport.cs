@@ -33,6 +33,9 @@ namespace Brimezo.Reporting
             this.pageDateFilter.Text = ResHelper.GetString("report.datefilter");
             this.pageDataFilter.Text = ResHelper.GetString("report.datafilter");
             this.chkDateFilter.Text = ResHelper.GetString("report.datefilter");
+            this.rgAction.Properties.Items[0].Description = ResHelper.GetString("report.preview");
+            this.rgAction.Properties.Items[1].Description = ResHelper.GetString("report.editlayout");
+            this.rgAction.Properties.Items[2].Description = ResHelper.GetString("report.newlayout");
             this.rgAction.Properties.Items[3].Description = ResHelper.GetString("menu.print");
             this.btnOK.Text = ResHelper.GetString("app.continue");
             this.btnStorno.Text = ResHelper.GetString("app.cancel");

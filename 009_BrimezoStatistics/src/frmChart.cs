@@ -20,6 +20,8 @@ namespace Brimezo.Statistics
         {
             chkDateFilter.Text = ResHelper.GetString("report.datefilter");
             lblCurrency.Text = ResHelper.GetString("app.currency");
+            btnRefresh.Text = ResHelper.GetString("charts.refresh");
+            lblRefresh.Text = ResHelper.GetString("charts.refreshprompt");
         }
 
         /// <summary>

@@ -78,7 +78,7 @@ namespace Brimezo.Resources.Tests
 									from key in keys
 									where ResHelper.GetStringFormat(lcid, key, "1", "2") == "key: " + key
 									select lcid + " " + key).ToList();
-			Assert.Equal(575, keys.Length);
+			Assert.Equal(598, keys.Length);
 			Assert.Empty(missing);
 		}
 	}

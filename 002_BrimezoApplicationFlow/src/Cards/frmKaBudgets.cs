@@ -25,6 +25,7 @@ namespace Brimezo.Application.Flow.Cards
             label2.Text = ResHelper.GetString("budget.type");
             label3.Text = ResHelper.GetString("app.year");
             label4.Text = ResHelper.GetString("budget.era");
+            pageItems.Text = ResHelper.GetString("budget.items");
         }
     }
 }

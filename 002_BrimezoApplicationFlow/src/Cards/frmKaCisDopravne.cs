@@ -23,8 +23,10 @@ namespace Brimezo.Application.Flow.Cards
             label1.Text = ResHelper.GetString("app.name");
             label2.Text = ResHelper.GetString("app.type");
             label3.Text = ResHelper.GetString("transport.evidencenumber");
+            label4.Text = ResHelper.GetString("transport.producer");
             label5.Text = ResHelper.GetString("app.year");
             label6.Text = ResHelper.GetString("transports.fuelling");
+            label7.Text = ResHelper.GetString("transport.owner");
         }
     }
 }

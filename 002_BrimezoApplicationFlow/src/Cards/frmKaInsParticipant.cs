@@ -26,6 +26,7 @@ namespace Brimezo.Application.Flow.Cards
             txtAddress.HeaderText = ResHelper.GetString("insurance.partname");
             txtAddress.LabelFullName = ResHelper.GetString("addedit.name");
             label2.Text = ResHelper.GetString("contacts.phone");
+            label3.Text = ResHelper.GetString("contacts.email");
             label4.Text = ResHelper.GetString("insurance.company");
             label5.Text = ResHelper.GetString("insurance.contract");
         }
