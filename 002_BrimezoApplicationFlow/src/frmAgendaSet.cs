@@ -35,9 +35,9 @@ namespace Brimezo.Application.Flow
             // Skin style, and the same rule runs again on selection change.
             cmbSkinName.Visible = ((LookAndFeelStyle)cmbSkin.ItemData == LookAndFeelStyle.Skin);
             btnMeny.Visible = CyvivioEnvironment.ActiveAgenda.UserInfo.IsAdmin;
-            // This reads btnMeny.Visible, so it must stay after the admin check; non-admins can
-            // neither change the currency nor pick the rate source.
-            cmbNationalBank.Enabled = btnMeny.Visible;
+            // Non-admins can neither change the currency nor pick the rate source. The admin flag
+            // is read directly, since btnMeny.Visible stays false while its tab page is hidden.
+            cmbNationalBank.Enabled = CyvivioEnvironment.ActiveAgenda.UserInfo.IsAdmin;
             Translate();
 
             CyvivioEnvironment.ActiveAgenda.WindowCache.Read(this);

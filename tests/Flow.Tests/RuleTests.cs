@@ -116,5 +116,22 @@ namespace Flow.Tests
             // the entry kept in the new home currency swaps its sides
             Assert.Equal(new object[] { 1000m, 40m, "EUR" }, new object[] { entries[1].CurrencyTotalDomestic, entries[1].CurrencyTotalForeign, entries[1].CurrencyIsoCode });
         }
+        [Fact]
+        public void CashJournalOpensOnItsLatestYearWithTheYearTabsInOrder()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            DailyEvidenceType food = Env.Add(dc, new DailyEvidenceType { KindOf = (int)DETGroupType.CurrentCost, DetTypeCode = "JEDLO", Title = "Jedlo" }, "DailyEvidenceTypeSet");
+            // the later year is entered first
+            foreach (int year in new[] { 2025, 2023 })
+                using (boDailyEvidence bo = new boDailyEvidence())
+                    bo.InsertOrUpdateRecord(null, false, "x", false, false, DETSourceMoving.DailyEvidence, "X", food.ID, DETMoving.CurrentMinus, DETSubtype.ptNone,
+                        new DateTime(year, 6, 1), 0, 0, 10, 0, null, 0, null, null, null, null, null);
+            using (boDailyEvidence bo = new boDailyEvidence())
+            {
+                XtraTabControl tabs = bo.FRM.ListForm.TabRecords;
+                Assert.Equal(new object[] { 2023, 2025 }, tabs.TabPages.Cast<XtraTabPage>().Skip(1).Select(p => p.Tag));
+                Assert.Equal(2025, tabs.SelectedTabPage.Tag);
+            }
+        }
     }
 }

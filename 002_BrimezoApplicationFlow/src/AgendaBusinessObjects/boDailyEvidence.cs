@@ -86,7 +86,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
    // PayDate.Value throws when PayDate is null, so every entry needs a date for this query to run.
    List<int> Query = (from n in dc.DailyEvidenceSet
                       orderby n.PayDate
-                      select n.PayDate.Value.Year).Distinct().ToList<int>();
+                      select n.PayDate.Value.Year).Distinct().OrderBy(y => y).ToList<int>();
    return Query;
   }
   /// <summary>

@@ -17,6 +17,15 @@ namespace DevExpress.XtraEditors
 	/// <summary>A plain form.</summary>
 	public class XtraForm : Form
 	{
+		/// <summary>
+		/// Mono's ShowDialog disables every open form, also one shown inside another control; on
+		/// Windows only top-level windows are, so a form inside a card stays usable.
+		/// </summary>
+		protected override void OnEnabledChanged(EventArgs e)
+		{
+			if (!Enabled && !TopLevel) { Enabled = true; return; }
+			base.OnEnabledChanged(e);
+		}
 	}
 
 	/// <summary>A plain user control.</summary>
