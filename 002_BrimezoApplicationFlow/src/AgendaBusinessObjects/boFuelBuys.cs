@@ -179,6 +179,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 			// First throws if the transport no longer exists in the context.
 			DataAccess.EntityModels.Agenda.Transport cur = (from n in dc.TransportSet where n.ID == idTransport select n).First();
 		
+			// Rebind first: the fuel type may have been added after the card was built (the vehicle card's "+").
+			((frmKaNakupPHM)FRM.Card).cmbPHM.LoadFromBusinessObject(typeof(boFuelTypes), "Name", "ID");
 			((frmKaNakupPHM)FRM.Card).cmbPHM.SetValue(cur.FuleTypeID);
 		}
 
@@ -234,6 +236,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 
 			try
 			{
+				// The name column is not bound, so a new purchase takes it from the chosen vehicle.
+				item.TransportFullName = (string)((frmKaNakupPHM)FRM.Card).cmbTransporter.CaptionValue;
 				string name = ResHelper.GetString("fuelbuys.title", item.TransportFullName);
 				// Passing the stored DailyEvidenceID lets the petty-cash entry be updated on edit
 				// rather than duplicated; a new purchase carries 0 from the cleared form and gets

@@ -158,6 +158,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             RealEstateCost o = (RealEstateCost)row;
             using (boDailyEvidence pr = new boDailyEvidence())
             {
+                // The name column is not bound, so a new cost takes it from the chosen property.
+                o.RealEstateName = (string)((frmKaEstateCost)FRM.Card).cmbReal.CaptionValue;
                 string evidenceText = ResHelper.GetString("escost.costs", o.RealEstateName);
                 var dataid = pr.InsertOrUpdateRecord(
                     o.DailyEvidenceID,

@@ -201,6 +201,8 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
       using (boDailyEvidence boDailyEvidence = new boDailyEvidence())
       {
             
+         // The name column is not bound, so a new cost takes it from the chosen vehicle.
+         record.TransportName = (string)((frmKaTransportCosts)FRM.Card).cmbTransporter.CaptionValue;
          string totalColumnCaption = ResHelper.GetString("trancost.costs", record.TransportName);
          Int64 gid = boDailyEvidence.InsertOrUpdateRecord(
             record.DailyEvidenceID, //Int64? DailyEvidence record id, null if new record
