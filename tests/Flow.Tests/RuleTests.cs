@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.AgendaBusinessObjects;
@@ -52,6 +53,20 @@ namespace Flow.Tests
             CostBalanceCollection costs = CostBalanceCollection.LoadData(true, true, true, day, day);
             Assert.Equal(new[] { "PHM:64", "TCOST:150", "RCOST:300" }, costs.Select(n => n.Code + ":" + n.Balance.ToString("0")));
             Assert.Empty(CostBalanceCollection.LoadData(true, true, true, day.AddDays(1), day.AddDays(9)));
+        }
+        [Fact]
+        public void APropertyAddedWithPlusOnTheHousingCostCardIsChosenWhateverItsKind()
+        {
+            Env.NewAgenda();
+            // the plus button of the property field opens the property card, here left with no kind
+            Action<frmKaEstateCost> plus = c => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(c.cmbReal.Controls.Cast<Control>().SelectMany(p => p.Controls.Cast<Control>()).First(b => b.Text == "+"), new object[] { EventArgs.Empty });
+            using (boRealEstateCosts bo = new boRealEstateCosts())
+            using (new Dialogs(Dialogs.Card<frmKaEstateCost>(c => { plus(c); c.ceSuma.DomesticAmount = 80; }), Dialogs.Card<frmKaNehnutelnosti>(c => c.txtPopis.Text = "Záhrada")))
+                bo.FRM.ListForm.BtnAdd.ClickNow();
+
+            AgendaDataContext fresh = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString);
+            Assert.Equal(fresh.RealEstateSet.Single(n => n.Name == "Záhrada").ID, fresh.RealEstateCostSet.Single().RealID);
         }
         static void Post(long typeId, DETMoving kind, decimal domestic, string currency = null, decimal foreign = 0, decimal rate = 0)
         {

@@ -34,8 +34,8 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         {
             FRM.RemoveTabsets();
             AgendaDataContext dc = (AgendaDataContext)DAT.DC;
-            // Real estates with KindOf 0 get no tab and are left out of the combo; the same filter
-            // is used in LoadData and the combo binding.
+            // Real estates with KindOf 0 (land) get no tab; their costs are listed on the
+            // all-properties tab.
             var reals = (from n in dc.RealEstateSet where n.KindOf != 0 select n).ToList();
             foreach (RealEstate x in reals)
             {
@@ -47,14 +47,14 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             // A missing tab value becomes 0, which lists costs of all properties.
             long activeRealEstate = Convert.ToInt64(FRM.ActiveTabsetValue ?? 0);
             AgendaDataContext dc = (AgendaDataContext)DAT.DC;
-            var reals = (from n in dc.RealEstateSet where n.KindOf != 0 select n).ToList();
+            var reals = (from n in dc.RealEstateSet select n).ToList();
 
             if (activeRealEstate != 0)
             {
                 var datax = from n in dc.RealEstateCostSet select n;
                 var data = from x in datax where x.RealID == activeRealEstate select x;
                 // RealEstateName is not stored and is filled from the property list here so the
-                // grid can show it; a cost whose property has KindOf 0 gets null.
+                // grid can show it.
                 foreach (RealEstateCost cost in data)
                 {
                     cost.RealEstateName = (from n in reals where n.ID == cost.RealID select n.Name).SingleOrDefault();
@@ -134,7 +134,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             // Reload before binding so properties added elsewhere appear in the combo.
             DAT.Reload();
             AgendaDataContext dc = (AgendaDataContext)DAT.DC;
-            var data = from n in dc.RealEstateSet where n.KindOf != 0 select n;
+            var data = from n in dc.RealEstateSet select n;
             e.Combo.Properties.DataSource = data;
         }
         private void FRM_OnClearForm(object sender, EventArgs e)

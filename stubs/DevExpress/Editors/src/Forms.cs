@@ -116,7 +116,10 @@ namespace DevExpress.XtraEditors
 
 		protected override void OnPaint(PaintEventArgs e)
 		{
-			base.OnPaint(e);
+			// Mono's label leaves out a line of text cut at its bottom, so a fixed height below the
+			// text's height draws the text itself, cut by the label's edge.
+			if (AutoSize || Height >= PreferredHeight) base.OnPaint(e);
+			else TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(0, 0, Width, PreferredHeight), ForeColor, TextFormatFlags.Left | TextFormatFlags.WordBreak);
 			if (!lineVisible) return;
 			int textWidth = TextRenderer.MeasureText(Text ?? "", Font).Width;
 			int y = Height / 2;
