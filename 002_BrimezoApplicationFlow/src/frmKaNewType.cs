@@ -225,24 +225,27 @@ namespace Brimezo.Application.Flow
 		#region ICardForm Members
 
 		/// <summary>
-		/// Edit, copy and append behave the same here. Only the caption differs, and this form
-		/// never reads WorkMode.
+		/// Edit, copy and append behave the same here: each starts on the first step. Only the
+		/// caption differs, and this form never reads WorkMode.
 		/// </summary>
 		public DialogResult ShowForEdit(string Caption)
 		{
 			this.Text = Caption;
+			wzNewType.CurrentStepIndex = 0;
 			return this.ShowDialog();
 		}
 
 		public DialogResult ShowForCopy(string Caption)
 		{
 			this.Text = Caption;
+			wzNewType.CurrentStepIndex = 0;
 			return this.ShowDialog();
 		}
 
 		public DialogResult ShowForAppend(string Caption)
 		{
 			this.Text = Caption;
+			wzNewType.CurrentStepIndex = 0;
 			return this.ShowDialog();
 		}
 

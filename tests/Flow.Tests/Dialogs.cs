@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brimezo.Application.Flow;
 using Brimezo.GUI.Forms;
@@ -33,6 +34,18 @@ namespace Flow.Tests
         public static Action<Form> Card<T>(Action<T> fill) where T : MaxKarta
         {
             return f => { fill((T)f); ((T)f).btnOK.PerformClick(); };
+        }
+
+        /// <summary>Raises a control's event through its On... method, as a click or a key would.</summary>
+        public static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            typeof(Control).GetMethod(onEvent, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>Clicks the button of an editor that shows the given text.</summary>
+        public static void Press(Control editor, string text)
+        {
+            Raise(editor.Controls.Cast<Control>().SelectMany(p => p.Controls.Cast<Control>()).First(b => b.Text == text), "OnClick", EventArgs.Empty);
         }
 
         void Answer()

@@ -92,6 +92,16 @@ namespace Flow.Tests
                     Assert.Equal(new[] { ResHelper.GetString("warnings.lockedrecord") }, d.Messages);
                 }
                 Assert.Single(Rows<ConstantSymbol>(bo));
+
+                // "delete marked" removes the marked, unlocked rows and keeps the locked one
+                Env.Add(CyvivioEnvironment.ActiveAgenda.DC, new ConstantSymbol { Code = "0008", Mark = true }, "ConstantSymbolSet");
+                Env.Add(CyvivioEnvironment.ActiveAgenda.DC, new ConstantSymbol { Code = "1148" }, "ConstantSymbolSet");
+                using (Dialogs d = new Dialogs())
+                {
+                    bo.FRM.ListForm.OtherPopup.ItemLinks.Single(l => l.Item.Caption == ResHelper.GetString("list.markeddelete")).Item.ClickNow();
+                    Assert.Equal(new[] { ResHelper.GetString("questions.removemarked") }, d.Messages);
+                }
+                Assert.Equal(new[] { "0308", "1148" }, Rows<ConstantSymbol>(bo).Select(n => n.Code).OrderBy(n => n).ToArray());
             }
         }
         [Fact]
@@ -180,6 +190,28 @@ namespace Flow.Tests
         }
 
         [Fact]
+        public void BudgetItemEditedInTheBudgetCardKeepsItsNewAmount()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            DailyEvidenceType food = Env.Add(dc, new DailyEvidenceType { KindOf = (int)DETGroupType.CurrentCost, DetTypeCode = "JEDLO", Title = "Jedlo" }, "DailyEvidenceTypeSet");
+            Budget budget = Env.Add(dc, new Budget { Title = "Domácnosť", BudgetType = (int)EraTypes.monthly, Era = 3, Year = 2025 }, "BudgetSet");
+            Env.Add(dc, new BudgetItem { BudgetID = budget.ID, Source = 100, DailyEvidenceTypeID = food.ID, Description = "Jedlo", CurrencyTotalDomestic = 400 }, "BudgetItemSet");
+            decimal? listed = null;
+            using (boBudgets bo = new boBudgets())
+            using (new Dialogs(f =>
+            {
+                frmKaBudgets c = (frmKaBudgets)f;
+                IListForm items = SubList(c.pageItems);
+                items.BtnEdit.ClickNow();
+                listed = ((BudgetItem)items.DBGridView.GetRow(items.DBGridView.FocusedRowHandle)).CurrencyTotalDomestic;
+                c.btnOK.PerformClick();
+            }, Dialogs.Card<frmKaBudgetItem>(c => c.ceAmount.DomesticAmount = 520)))
+                bo.FRM.ListForm.BtnEdit.ClickNow();
+            Assert.Equal(520m, listed);
+            Assert.Equal(520m, new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString).BudgetItemSet.Single(n => n.BudgetID == budget.ID).CurrencyTotalDomestic);
+        }
+
+        [Fact]
         public void VehicleIsListedWithItsFuelAndOwner()
         {
             Env.NewAgenda();
@@ -259,6 +291,21 @@ namespace Flow.Tests
         }
 
         [Fact]
+        public void AContactWithNoNameIsListedUnderAllWithNoLetterTab()
+        {
+            Env.NewAgenda();
+            Env.Add(CyvivioEnvironment.ActiveAgenda.DC, new Contact { ContactName = "Jana Nová" }, "ContactSet");
+            using (boContacts bo = new boContacts())
+            using (new Dialogs(Dialogs.Card<frmKaAdresar>(c => { })))
+                bo.FRM.ListForm.BtnAdd.ClickNow();
+            using (boContacts bo = new boContacts())
+            {
+                Assert.Equal(new object[] { "J" }, bo.FRM.ListForm.TabRecords.TabPages.Cast<XtraTabPage>().Skip(1).Select(p => p.Tag));
+                Assert.Equal(new[] { "", "Jana Nová" }, Rows<Contact>(bo).Select(n => n.ContactName ?? "").OrderBy(n => n).ToArray());
+            }
+        }
+
+        [Fact]
         public void InsuranceEventIsSavedWithItsParticipantsAndAmounts()
         {
             AgendaDataContext dc = Env.NewAgenda().DC;
@@ -327,6 +374,97 @@ namespace Flow.Tests
                 server.Stop();
             }
         }
+        /// <summary>Starts a new journal entry of the kind from the Add button's menu.</summary>
+        static void AddEntry(boDailyEvidence bo, DETMoving kind)
+        {
+            ((CyvivioFormList)bo.FRM.ListForm).GenericPopup.ItemLinks.Single(l => (int)l.Item.Tag == (int)kind).Item.ClickNow();
+        }
+
+        [Fact]
+        public void CashJournalEntryOpensForEditWithItsOwnValuesAfterAnAdd()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            DailyEvidenceType potr = Env.Add(dc, new DailyEvidenceType { KindOf = (int)DETGroupType.CurrentCost, DetTypeCode = "POTR", Title = "Potraviny" }, "DailyEvidenceTypeSet");
+            DailyEvidenceType jedlo = Env.Add(dc, new DailyEvidenceType { KindOf = (int)DETGroupType.CurrentCost, DetTypeCode = "JEDLO", Title = "Jedlo", CurrencyTotal = 10 }, "DailyEvidenceTypeSet");
+            DateTime day = new DateTime(2025, 3, 12), shown = DateTime.MinValue;
+            string title = null;
+            using (boDailyEvidence bo = new boDailyEvidence())
+            {
+                bo.InsertOrUpdateRecord(null, false, "Nákup", false, false, DETSourceMoving.DailyEvidence, "POTR", potr.ID, DETMoving.CurrentMinus, DETSubtype.ptNone,
+                    day, 0, 0, 85.40m, 0, null, 0, null, null, null, null, null);
+                using (new Dialogs(Dialogs.Card<frmKaDennik>(c => c.cmbPohyby.SetValue(jedlo.ID)), Dialogs.Card<frmKaDennik>(c => { shown = c.txtDatum.DateTime; title = c.txtPopis.Text; })))
+                {
+                    AddEntry(bo, DETMoving.CurrentMinus);
+                    // the entry of the earlier day, listed first
+                    bo.FRM.ListForm.DBGridView.FocusedRowHandle = 0;
+                    bo.FRM.ListForm.BtnEdit.ClickNow();
+                }
+                Assert.Equal(new object[] { day, "Nákup" }, new object[] { shown, title });
+                DailyEvidence entry = Rows<DailyEvidence>(bo).Single(n => n.DailyEvidenceTypeID == potr.ID);
+                Assert.Equal(new object[] { day, "Nákup", 85.40m }, new object[] { entry.PayDate, entry.Title, entry.CurrencyTotalDomestic });
+            }
+        }
+
+        [Fact]
+        public void NewCategoryWizardStartsAtItsFirstStepAndACategoryOfAnotherPurposeIsNotTaken()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            Env.Add(dc, new DailyEvidenceType { KindOf = (int)DETGroupType.CurrentCost, DetTypeCode = "POTR", Title = "Potraviny" }, "DailyEvidenceTypeSet");
+            Func<DETGroupType, string, Action<Form>> wizard = (kind, code) => f =>
+            {
+                frmKaNewType w = (frmKaNewType)f;
+                w.rgType.SelectedIndex = (int)kind;
+                w.txtKod.Text = w.txtNazov.Text = code;
+                for (int i = 0; i < 4; i++) ((Button)w.Controls.Find("btnNext", true)[0]).PerformClick();
+                ((Button)w.Controls.Find("btnFinish", true)[0]).PerformClick();
+            };
+            object taken = 0;
+            bool firstStep = false;
+            using (boDailyEvidence bo = new boDailyEvidence())
+            using (new Dialogs(f =>
+            {
+                frmKaDennik c = (frmKaDennik)f;
+                // the category list's Add, twice
+                Dialogs.Press(c.cmbPohyby, "...");
+                Dialogs.Press(c.cmbPohyby, "+");
+                taken = c.cmbPohyby.GetValue();
+                c.DialogResult = DialogResult.Cancel;
+            }, f =>
+            {
+                ((IListForm)f).BtnAdd.ClickNow();
+                ((IListForm)f).BtnAdd.ClickNow();
+                f.DialogResult = DialogResult.Cancel;
+            }, wizard(DETGroupType.CurrentCost, "OBED"), f => { firstStep = ((frmKaNewType)f).rgType.Visible; f.DialogResult = DialogResult.Cancel; },
+                wizard(DETGroupType.CurrentIncome, "MZDA")))
+                AddEntry(bo, DETMoving.CurrentMinus);
+            Assert.Equal(new[] { "MZDA:1", "OBED:0", "POTR:0" }, new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString).DailyEvidenceTypeSet
+                .OrderBy(n => n.DetTypeCode).ToList().Select(n => n.DetTypeCode + ":" + n.KindOf));
+            Assert.True(firstStep);
+            Assert.Null(taken);
+        }
+
+        [Fact]
+        public void F7OnTheCurrencyTakesTheRateOfTheDayEnteredLast()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            DateTime day = new DateTime(2025, 3, 12);
+            foreach (decimal r in new[] { 0.95m, 0.97m })
+                Env.Add(dc, new ExchangeRatesList { CurrencyIsoCode = "USD", HomeCurrencyIsoCode = "EUR", RateDate = day, Amount = 1, Rate = r }, "ExchangeRatesListSet");
+            decimal rate = 0;
+            using (boDailyEvidence bo = new boDailyEvidence())
+            using (new Dialogs(f =>
+            {
+                frmKaDennik c = (frmKaDennik)f;
+                c.txtDatum.DateTime = day;
+                c.ceSuma.CurrencyCode = "USD";
+                Dialogs.Raise(c.ceSuma.Controls.Find("txtMena", true)[0], "OnKeyDown", new KeyEventArgs(Keys.F7));
+                rate = c.ceSuma.CurrencyRate;
+                c.DialogResult = DialogResult.Cancel;
+            }))
+                AddEntry(bo, DETMoving.CurrentMinus);
+            Assert.Equal(0.97m, rate);
+        }
+
         [Fact]
         public void CashJournalEntryIsAddedByItsKindAndAnEntryAnotherListPostedIsNotDeleted()
         {
@@ -342,7 +480,7 @@ namespace Flow.Tests
                     c.txtPopis.Text = "Nákup";
                     c.ceSuma.DomesticAmount = 45;
                 })))
-                    ((CyvivioFormList)bo.FRM.ListForm).GenericPopup.ItemLinks.Single(l => (int)l.Item.Tag == (int)DETMoving.CurrentMinus).Item.ClickNow();
+                    AddEntry(bo, DETMoving.CurrentMinus);
                 DailyEvidence entry = Rows<DailyEvidence>(bo).Single();
                 Assert.Equal(new object[] { (int)DETMoving.CurrentMinus, food.ID, 45m, (int)DETSourceMoving.DailyEvidence, false },
                     new object[] { entry.DailyEvidenceKindOf, entry.DailyEvidenceTypeID, entry.CurrencyTotalDomestic, entry.Source, entry.IsSystem });

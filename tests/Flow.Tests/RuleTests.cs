@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.AgendaBusinessObjects;
@@ -55,14 +54,46 @@ namespace Flow.Tests
             Assert.Empty(CostBalanceCollection.LoadData(true, true, true, day.AddDays(1), day.AddDays(9)));
         }
         [Fact]
+        public void CopiedFuelTransportAndHousingCostsPostTheirOwnJournalEntriesBesideTheSources()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            FuelType fuel = Env.Add(dc, new FuelType { FuelCode = "NM", Name = "Nafta" }, "FuelTypeSet");
+            Transport car = Env.Add(dc, new Transport { Name = "Octavia", FuleTypeID = fuel.ID, FuelCode = "NM" }, "TransportSet");
+            RealEstate flat = Env.Add(dc, new RealEstate { Name = "Byt", KindOf = 3 }, "RealEstateSet");
+            DateTime day = new DateTime(2024, 5, 10);
+            using (boFuelBuys bo = new boFuelBuys())
+            using (new Dialogs(Dialogs.Card<frmKaNakupPHM>(c => { c.cmbTransporter.SetValue(car.ID); c.txtDatum.DateTime = day; c.txtObjem.Value = 40; c.ceSuma.DomesticAmount = 60; }), Dialogs.Card<frmKaNakupPHM>(c => { })))
+            {
+                bo.FRM.ListForm.BtnAdd.ClickNow();
+                bo.FRM.ListForm.BtnCopy.ClickNow();
+            }
+            using (boTransportCosts bo = new boTransportCosts())
+            using (new Dialogs(Dialogs.Card<frmKaTransportCosts>(c => { c.cmbTransporter.SetValue(car.ID); c.txtDatum.DateTime = day; c.ceSuma.DomesticAmount = 150; }), Dialogs.Card<frmKaTransportCosts>(c => { })))
+            {
+                bo.FRM.ListForm.BtnAdd.ClickNow();
+                bo.FRM.ListForm.BtnCopy.ClickNow();
+            }
+            using (boRealEstateCosts bo = new boRealEstateCosts())
+            using (new Dialogs(Dialogs.Card<frmKaEstateCost>(c => { c.cmbReal.SetValue(flat.ID); c.txtDatum.DateTime = day; c.ceSuma.DomesticAmount = 300; }), Dialogs.Card<frmKaEstateCost>(c => { })))
+            {
+                bo.FRM.ListForm.BtnAdd.ClickNow();
+                bo.FRM.ListForm.BtnCopy.ClickNow();
+            }
+
+            AgendaDataContext fresh = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString);
+            long?[] linked = fresh.FuelBuySet.Select(n => n.DailyEvidenceID).ToList().Concat(fresh.CarCostSet.Select(n => n.DailyEvidenceID).ToList())
+                .Concat(fresh.RealEstateCostSet.Select(n => n.DailyEvidenceID).ToList()).OrderBy(n => n).ToArray();
+            Assert.Equal(fresh.DailyEvidenceSet.Select(n => (long?)n.ID).OrderBy(n => n).ToArray(), linked);
+            Assert.Equal(new decimal?[] { 60, 60, 150, 150, 300, 300 }, fresh.DailyEvidenceSet.Select(n => n.CurrencyTotalDomestic).OrderBy(n => n).ToArray());
+        }
+
+        [Fact]
         public void APropertyAddedWithPlusOnTheHousingCostCardIsChosenWhateverItsKind()
         {
             Env.NewAgenda();
             // the plus button of the property field opens the property card, here left with no kind
-            Action<frmKaEstateCost> plus = c => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c.cmbReal.Controls.Cast<Control>().SelectMany(p => p.Controls.Cast<Control>()).First(b => b.Text == "+"), new object[] { EventArgs.Empty });
             using (boRealEstateCosts bo = new boRealEstateCosts())
-            using (new Dialogs(Dialogs.Card<frmKaEstateCost>(c => { plus(c); c.ceSuma.DomesticAmount = 80; }), Dialogs.Card<frmKaNehnutelnosti>(c => c.txtPopis.Text = "Záhrada")))
+            using (new Dialogs(Dialogs.Card<frmKaEstateCost>(c => { Dialogs.Press(c.cmbReal, "+"); c.ceSuma.DomesticAmount = 80; }), Dialogs.Card<frmKaNehnutelnosti>(c => c.txtPopis.Text = "Záhrada")))
                 bo.FRM.ListForm.BtnAdd.ClickNow();
 
             AgendaDataContext fresh = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString);

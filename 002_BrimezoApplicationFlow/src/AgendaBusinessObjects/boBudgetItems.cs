@@ -184,10 +184,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                     break;
             }
 
-            // Reloads the context so a lookup opened after other forms changed the data shows
-            // current rows.
-            DAT.Reload();
-            Brimezo.DataAccess.EntityModels.Agenda.AgendaDataContext d = (AgendaDataContext)DAT.DC;
+            // A context of its own shows current rows after other forms changed the data, while
+            // the item being edited stays in the helper's context that saves it.
+            Brimezo.DataAccess.EntityModels.Agenda.AgendaDataContext d = new AgendaDataContext(DAT.ConnectionString);
             var a = d.DailyEvidenceTypeSet.Where(n => n.KindOf == groupType);
             e.Combo.Properties.DataSource = a;
             e.Combo.Properties.Connect(a);

@@ -77,9 +77,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 
             if (resultFull.Count() > 0)
             {
-                // n[0] assumes every name has at least one character; an empty or null name would
-                // throw here.
-                string[] resultLetters = resultFull.Select(n => n[0].ToString()).Distinct().OrderBy(x => x).ToArray();
+                // An empty or null name has no first letter; such a contact is listed under the
+                // all-contacts tab only.
+                string[] resultLetters = resultFull.Where(n => !string.IsNullOrEmpty(n)).Select(n => n[0].ToString()).Distinct().OrderBy(x => x).ToArray();
                 return resultLetters;
             }
 

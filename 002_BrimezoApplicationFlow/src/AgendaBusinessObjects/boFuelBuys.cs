@@ -240,9 +240,10 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 				item.TransportFullName = (string)((frmKaNakupPHM)FRM.Card).cmbTransporter.CaptionValue;
 				string name = ResHelper.GetString("fuelbuys.title", item.TransportFullName);
 				// Passing the stored DailyEvidenceID lets the petty-cash entry be updated on edit
-				// rather than duplicated; a new purchase carries 0 from the cleared form and gets
-				// a fresh entry. A missing buy date is sent as DateTime.MinValue.
-				long newID = boDE.InsertOrUpdateRecord(item.DailyEvidenceID, true, name, true, false,
+				// rather than duplicated; a new purchase carries 0 from the cleared form and a copy
+				// passes none, so each gets a fresh entry. A missing buy date is sent as
+				// DateTime.MinValue.
+				long newID = boDE.InsertOrUpdateRecord(FRM.Card.WorkMode == Helpers.CardWorkMode.CardCopy ? null : item.DailyEvidenceID, true, name, true, false,
 						DETSourceMoving.Fuelling, "PHM", 0, DETMoving.CurrentMinus, DETSubtype.ptNone, item.BuyDate ?? DateTime.MinValue,
 							item.ExchangeRate ?? 0, item.AmountForeign ?? 0, item.TotalCurrencyValue ?? 0, item.ForeignCurrencyValue ?? 0, item.CurrencyIsoCode, 
 							 item.ContactID ?? 0, item.CompanyName, item.CompanyStreet, item.CompanyCity, item.CompanyPsc, item.CompanyCountry);

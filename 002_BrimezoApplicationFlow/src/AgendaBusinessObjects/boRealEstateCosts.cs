@@ -161,8 +161,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
                 // The name column is not bound, so a new cost takes it from the chosen property.
                 o.RealEstateName = (string)((frmKaEstateCost)FRM.Card).cmbReal.CaptionValue;
                 string evidenceText = ResHelper.GetString("escost.costs", o.RealEstateName);
+                // A copy passes no entry ID, so the source keeps its own entry.
                 var dataid = pr.InsertOrUpdateRecord(
-                    o.DailyEvidenceID,
+                    FRM.Card.WorkMode == CardWorkMode.CardCopy ? null : o.DailyEvidenceID,
                     true,
                     evidenceText,
                     true,

@@ -197,7 +197,8 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
       //and to set the appropriate DailyEvidenceID
       CarCost record = (CarCost)row; //our row is carcost record
       // Each cost row keeps one daily ledger entry; passing the stored DailyEvidenceID lets the
-      // ledger update that entry instead of adding a second one when the row is edited.
+      // ledger update that entry instead of adding a second one when the row is edited. A copy
+      // passes none, so the source keeps its entry.
       using (boDailyEvidence boDailyEvidence = new boDailyEvidence())
       {
             
@@ -205,7 +206,7 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
          record.TransportName = (string)((frmKaTransportCosts)FRM.Card).cmbTransporter.CaptionValue;
          string totalColumnCaption = ResHelper.GetString("trancost.costs", record.TransportName);
          Int64 gid = boDailyEvidence.InsertOrUpdateRecord(
-            record.DailyEvidenceID, //Int64? DailyEvidence record id, null if new record
+            FRM.Card.WorkMode == Helpers.CardWorkMode.CardCopy ? null : record.DailyEvidenceID, //Int64? DailyEvidence record id, null if new record
             true, //isAboveTotal, bool
             totalColumnCaption, //caption
             true, //isPositive(true if expense, cost), bool

@@ -174,7 +174,7 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
                         // The table name comes from the mapping's storage name; only marked,
                         // unlocked rows are removed, so locked rows survive.
                         var command = String.Format("DELETE {0} WHERE (Mark = @mark) AND (Lock = @lock)", mappings[this.EntitySetName].StorageName);
-                        DirectCommand dc = new DirectCommand(command, context.Connection);
+                        DirectCommand dc = new DirectCommand(command, context.GetStoreConnection());
                         dc.AddParameter("@mark", 1);
                         dc.AddParameter("@lock", 0);
                         dc.Execute();
@@ -206,8 +206,6 @@ namespace Brimezo.Application.Flow.BaseBusinessObjects
                 ObjectContext context = this.DAT.DC;
                 MappingCollection mappings = context.GetMappings();
                 var command = String.Format("UPDATE {0} SET Lock = @lock WHERE Mark = @mark", mappings[this.EntitySetName].StorageName);
-                // This uses the store connection, whereas the bulk delete passes the context
-                // connection.
                 DirectCommand dc = new DirectCommand(command, this.DAT.DC.GetStoreConnection());
                 dc.AddParameter("@lock", newLock);
                 dc.AddParameter("@mark", 1);

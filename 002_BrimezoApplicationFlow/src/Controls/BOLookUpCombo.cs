@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 
@@ -308,14 +309,19 @@ namespace Brimezo.Application.Flow.Controls
                     { 
                         using (EntityBusinessObject BObj = (EntityBusinessObject)Activator.CreateInstance(bo_object))
                         {
+                            // The list focuses its last row after the add; that row is the new one
+                            // only if the list did not hold it before. A new row that the list or
+                            // the combo does not show leaves the combo as it was.
+                            object[] listed = ((System.Collections.IEnumerable)BObj.GetLoadedData()).Cast<object>().Select(n => n.GetObjectValue(valuefield)).ToArray();
                             // Rebinding and selection happen only when the add succeeds; a
                             // cancelled dialog leaves the combo as it was.
                             if (BObj.PerformAddNew())
                             {
                                 // rebind aktualizacia combecka na novu hodnotu, vratane dat
                                 this.FireBindingEvent();
-                                object RowData = BObj.LoadCurrentRow();
-                                this.EditValue = RowData.GetObjectValue(valuefield);
+                                object value = BObj.FRM.SelectedRowId() == 0 ? null : BObj.LoadCurrentRow().GetObjectValue(valuefield);
+                                if (!listed.Contains(value) && this.Properties.GetDataSourceRowByKeyValue(value) != null)
+                                    this.EditValue = value;
                             }
                         }                        
                     }

@@ -208,15 +208,15 @@ namespace Brimezo.Application.Flow.Controls
         {
             if (e.KeyCode == Keys.F7)
             {
-                // The date matches by day, so the time of day is ignored. SingleOrDefault throws
-                // if more than one row matches.
+                // The date matches by day, so the time of day is ignored. Of several rates of the
+                // day, the last entered (highest ID) is taken.
                 AgendaDataContext dctx = CyvivioEnvironment.ActiveAgenda.DC;
                 ExchangeRatesList row = dctx.ExchangeRatesListSet.Where(n =>
                     n.CurrencyIsoCode == CurrencyCode &&
                     n.RateDate.Value.Year == currency_date.Year &&
                     n.RateDate.Value.Month == currency_date.Month &&
                     n.RateDate.Value.Day == currency_date.Day &&
-                    n.HomeCurrencyIsoCode == DomesticCurrencyCode).SingleOrDefault();
+                    n.HomeCurrencyIsoCode == DomesticCurrencyCode).OrderByDescending(n => n.ID).FirstOrDefault();
 
                 // When no row matches, count and rate keep their values. A null amount becomes 1
                 // and a null rate becomes 0.

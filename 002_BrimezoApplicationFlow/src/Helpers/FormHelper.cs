@@ -281,6 +281,9 @@ namespace Brimezo.Application.Flow.Helpers
 
         public void RowToForm(object row, CardWorkMode Mode)
         {
+            // The card takes the mode first, so handlers that read it while the editors are
+            // filled see this record's mode, not the previous one's.
+            card.WorkMode = Mode;
             // This fires before Cache is cleared, so handlers can still read the previous record's
             // cached values.
             if (OnBeforeRowToForm != null) OnBeforeRowToForm(this, new RowEventArgs(row, Mode));
