@@ -400,8 +400,9 @@ namespace Cyvivio
         private void btnNastavenia_ItemClick(object sender, ItemClickEventArgs e)
         {
             // ActiveAgenda is not checked here. RefreshMenu keeps this button disabled while no
-            // agenda is open.
+            // agenda is open. The agenda item shows the name the settings may have changed.
             CyvivioEnvironment.ActiveAgenda.ShowSettings();
+            this.btnAgenda.Caption = CyvivioEnvironment.ActiveAgenda.DisplayName;
         }
 
         private void btnPHM_ItemClick(object sender, ItemClickEventArgs e)
@@ -433,8 +434,9 @@ namespace Cyvivio
         private void btnAgenda_ItemClick(object sender, ItemClickEventArgs e)
         {
             // Like the settings button, this relies on RefreshMenu to disable it while no agenda
-            // is open.
+            // is open, and shows the name the settings may have changed.
             CyvivioEnvironment.ActiveAgenda.ShowSettings();
+            this.btnAgenda.Caption = CyvivioEnvironment.ActiveAgenda.DisplayName;
         }
 
         private void btnKurzy_ItemClick(object sender, ItemClickEventArgs e)
@@ -529,8 +531,9 @@ namespace Cyvivio
 
         private void btnStatistics_ItemClick(object sender, ItemClickEventArgs e)
         {
-            // Needs an open agenda for its DC. btnStatistics is in the RefreshMenu chain.
-            StatisticsProvider sp = new StatisticsProvider(CyvivioEnvironment.ActiveAgenda.DC);
+            // Needs an open agenda. btnStatistics is in the RefreshMenu chain. A context of its own
+            // shows the values the list windows saved since the last opening.
+            StatisticsProvider sp = new StatisticsProvider(new Brimezo.DataAccess.EntityModels.Agenda.AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString));
             sp.Show();
 
         }

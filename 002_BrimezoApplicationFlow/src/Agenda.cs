@@ -245,6 +245,7 @@ namespace Brimezo.Application.Flow
             set
             {
                 DC.IniWrite(11, 0, value);
+                legislature = ToLegislature(value);
             }
         }
 

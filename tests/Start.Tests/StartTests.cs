@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Brimezo.Application.Flow;
 using Brimezo.Application.Flow.Backup;
@@ -12,6 +13,8 @@ using Brimezo.DataAccess.EntityModels.Main;
 using Brimezo.GUI.Controls;
 using Brimezo.GUI.Forms;
 using Brimezo.Resources;
+using Brimezo.Statistics;
+using DevExpress.XtraBars;
 using Xunit;
 
 // WinForms under mono must not create windows on two threads at once.
@@ -31,9 +34,10 @@ namespace Cyvivio.Tests
 
         /// <summary>
         /// Runs the action while a timer answers the program's modal dialogs with their default
-        /// button, and returns the messages shown.
+        /// button, and any other modal window with the answer given, and returns the messages
+        /// shown.
         /// </summary>
-        static List<string> Answering(Action action)
+        static List<string> Answering(Action action, Action<Form> answer = null)
         {
             List<string> shown = new List<string>();
             HashSet<Form> answered = new HashSet<Form>();
@@ -48,6 +52,8 @@ namespace Cyvivio.Tests
                             shown.Add(((E_MessageBox)top).Message);
                         top.BeginInvoke((Action)(() => top.AcceptButton.PerformClick()));
                     }
+                    else if (top != null && answer != null && answered.Add(top))
+                        top.BeginInvoke((Action)(() => answer(top)));
                 };
                 timer.Start();
                 action();
@@ -70,6 +76,77 @@ namespace Cyvivio.Tests
         static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>A bar item of the main window.</summary>
+        static BarItem Item(frmMain main, string name)
+        {
+            return (BarItem)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main);
+        }
+
+        /// <summary>A new agenda, logged into as the login window does.</summary>
+        static Agenda OpenAgenda(string name)
+        {
+            Agenda agenda = NewAgenda(name);
+            Assert.True(agenda.Login("admin", "heslo"));
+            CyvivioEnvironment.ActiveAgenda = agenda;
+            return agenda;
+        }
+
+        [Fact]
+        public void AgendaSettingsChangedFromTheMainWindowTakeEffectAtOnce()
+        {
+            Agenda agenda = OpenAgenda("Byt");
+            List<object> banks = new List<object>();
+            using (frmMain main = new frmMain())
+            {
+                // the settings open from the menu and from the status bar's agenda item
+                foreach (string button in new[] { "btnNastavenia", "btnAgenda" })
+                {
+                    Answering(() => Item(main, button).ClickNow(), f =>
+                    {
+                        frmAgendaSet settings = (frmAgendaSet)f;
+                        banks.Add(settings.cmbNationalBank.ItemData);
+                        settings.Adresa.FullName = "Chata " + button;
+                        settings.cmbNationalBank.SelectIndexByItemData("ecb");
+                        settings.btnOK.PerformClick();
+                    });
+                    Assert.Equal("Chata " + button, Item(main, "btnAgenda").Caption);
+                }
+            }
+            Assert.Equal(new object[] { "nbs", "ecb" }, banks);
+            Assert.Equal("ecb", agenda.NationalBank);
+            CyvivioEnvironment.ActiveAgenda = null;
+        }
+
+        [Fact]
+        public void StatisticsOpenedAgainShowWhatWasSavedMeanwhile()
+        {
+            Agenda agenda = OpenAgenda("Auto");
+            agenda.DC.AddToFuelTypeSet(new FuelType { ID = 1, FuelCode = "NM", Name = "Nafta" });
+            agenda.DC.AddToFuelBuySet(new FuelBuy { ID = 1, FuelTypeID = 1, BuyDate = new DateTime(2025, 3, 12), ItemCurrencyValue = 1.5m });
+            agenda.DC.Save();
+            double shown = 0;
+            Action<Form> fuelPrice = f =>
+            {
+                frmChart chart = (frmChart)f;
+                chart.navigationTree.SelectedNode = chart.navigationTree.Nodes[1].Nodes[0];
+                chart.btnRefresh.PerformClick();
+                shown = chart.chartControl.Series["NM"].Points.Single().YValues[0];
+                chart.DialogResult = DialogResult.Cancel;
+            };
+            using (frmMain main = new frmMain())
+            {
+                Answering(() => Item(main, "btnStatistics").ClickNow(), fuelPrice);
+                Assert.Equal(1.5, shown);
+                // saved through a context of its own, as the list window saves
+                AgendaDataContext list = new AgendaDataContext(agenda.ConnectionString);
+                list.FuelBuySet.Single().ItemCurrencyValue = 1.8m;
+                list.Save();
+                Answering(() => Item(main, "btnStatistics").ClickNow(), fuelPrice);
+                Assert.Equal(1.8, shown);
+            }
+            CyvivioEnvironment.ActiveAgenda = null;
         }
 
         [Fact]
