@@ -212,6 +212,7 @@ namespace DevExpress.XtraBars
 			if (target == null || toolItem == null) return;
 			int index = target.IndexOf(toolItem);
 			target.Remove(toolItem);
+			toolItem.Dispose();
 			toolItem = Item.CreateToolItem(this, inMenu);
 			target.Insert(index, toolItem);
 			Update();
@@ -228,6 +229,8 @@ namespace DevExpress.XtraBars
 			{
 				target.Remove(separator);
 				target.Remove(toolItem);
+				separator.Dispose();
+				toolItem.Dispose();
 			}
 			target = null;
 			toolItem = null;
@@ -439,7 +442,7 @@ namespace DevExpress.XtraBars
 			{
 				if (tc.SelectedIndex >= 0 && tc.SelectedIndex < cb.Items.Count) EditValue = cb.Items[tc.SelectedIndex];
 			};
-			cb.PropertiesChanged += delegate { UpdateToolItem(tc, false); };
+			cb.PropertiesChanged += delegate { if (!tc.IsDisposed) UpdateToolItem(tc, false); };
 			return tc;
 		}
 
