@@ -99,6 +99,43 @@ namespace Flow.Tests
             AgendaDataContext fresh = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString);
             Assert.Equal(fresh.RealEstateSet.Single(n => n.Name == "Záhrada").ID, fresh.RealEstateCostSet.Single().RealID);
         }
+
+        [Fact]
+        public void AContractEditThatChangesTheObjectKindIsStored()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            Transport car = Env.Add(dc, new Transport { Name = "Dacia Duster" }, "TransportSet");
+            RealEstate flat = Env.Add(dc, new RealEstate { Name = "Byt", KindOf = 3 }, "RealEstateSet");
+            Env.Add(dc, new InsuranceContract { Description = "Havarijné", ContractNo = "HAV-5", ObjectSource = (int)InsuranceObjectType.transport, ObjectID = car.ID }, "InsuranceContractSet");
+            // the object kind binds the object combo again
+            using (boInsContracts bo = new boInsContracts())
+            using (new Dialogs(Dialogs.Card<frmInsContract>(c => { c.txtContractNo.Text = "HAV-5/2024"; c.cmbContractFor.SelectIndexByItemData((int)InsuranceObjectType.realestate); c.cmbObject.SetValue(flat.ID); })))
+                bo.FRM.ListForm.BtnEdit.ClickNow();
+
+            InsuranceContract stored = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString).InsuranceContractSet.Single();
+            Assert.Equal(new object[] { "HAV-5/2024", (int)InsuranceObjectType.realestate, flat.ID }, new object[] { stored.ContractNo, stored.ObjectSource, stored.ObjectID });
+        }
+
+        [Fact]
+        public void ATransportCostEditWithAVehicleAddedWithPlusIsStoredAndAgreesWithItsJournalEntry()
+        {
+            AgendaDataContext dc = Env.NewAgenda().DC;
+            Transport car = Env.Add(dc, new Transport { Name = "Škoda Octavia" }, "TransportSet");
+            using (boTransportCosts bo = new boTransportCosts())
+            {
+                using (new Dialogs(Dialogs.Card<frmKaTransportCosts>(c => { c.cmbTransporter.SetValue(car.ID); c.txtDatum.DateTime = new DateTime(2024, 5, 10); c.ceSuma.DomesticAmount = 250; })))
+                    bo.FRM.ListForm.BtnAdd.ClickNow();
+                // the plus button adds a vehicle, and the combo, bound again, keeps it chosen
+                using (new Dialogs(Dialogs.Card<frmKaTransportCosts>(c => { c.ceSuma.DomesticAmount = 280; Dialogs.Press(c.cmbTransporter, "+"); }), Dialogs.Card<frmKaCisDopravne>(c => c.txtNazov.Text = "Dacia")))
+                    bo.FRM.ListForm.BtnEdit.ClickNow();
+            }
+
+            AgendaDataContext fresh = new AgendaDataContext(CyvivioEnvironment.ActiveAgenda.ConnectionString);
+            CarCost cost = fresh.CarCostSet.Single();
+            DailyEvidence entry = fresh.DailyEvidenceSet.Single();
+            Assert.Equal(new object[] { 280m, fresh.TransportSet.Single(n => n.Name == "Dacia").ID, entry.ID }, new object[] { cost.TotalCurrencyValue, cost.TransportID, cost.DailyEvidenceID });
+            Assert.Equal(280m, entry.CurrencyTotalDomestic);
+        }
         static void Post(long typeId, DETMoving kind, decimal domestic, string currency = null, decimal foreign = 0, decimal rate = 0)
         {
             using (boDailyEvidence bo = new boDailyEvidence())

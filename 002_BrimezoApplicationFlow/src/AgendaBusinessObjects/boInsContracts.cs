@@ -112,21 +112,22 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 		private void cmbObject_OnBindingDataSource(object sender, BOLookUpCombo.BoLookBindingEventArgs e)
 		{
 			InsuranceObjectType io = CurrentObjectType();
-			// Reloads the context first so objects added elsewhere appear in the picker.
-			DAT.Reload();
+			// A context of its own shows objects added elsewhere, while the contract being edited
+			// stays in the helper's context that saves it.
+			AgendaDataContext dc = new AgendaDataContext(DAT.ConnectionString);
 			switch (io)
 			{
 				case InsuranceObjectType.person:
 					// Only contacts flagged IsMember are offered as insured persons.
-					var personData = from n in ((AgendaDataContext) DAT.DC).ContactSet where n.IsMember select n;
+					var personData = from n in dc.ContactSet where n.IsMember select n;
 					e.Combo.Properties.DataSource = personData;
 					break;
 				case InsuranceObjectType.transport:
-					var transportData = from n in ((AgendaDataContext)DAT.DC).TransportSet select n;
+					var transportData = from n in dc.TransportSet select n;
 					e.Combo.Properties.DataSource = transportData;
 					break;
 				case InsuranceObjectType.realestate:
-					var reData = from n in ((AgendaDataContext)DAT.DC).RealEstateSet select n;
+					var reData = from n in dc.RealEstateSet select n;
 					e.Combo.Properties.DataSource = reData;
 					break;
 			}

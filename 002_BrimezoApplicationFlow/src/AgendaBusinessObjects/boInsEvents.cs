@@ -131,9 +131,8 @@ public class boInsEvents : BaseBusinessObjects.AgendaEntity
       // The contracts offered are limited to the object type chosen on the card, read from the
       // item data of the type combo.
       InsuranceObjectType insuranceType = CurrentObjectType();
-      //filter
-      DAT.Reload();
-      var wh = ((AgendaDataContext)DAT.DC).InsuranceContractSet.Where(n => n.ObjectSource == (int)insuranceType);
+      //filter; a context of its own keeps the edited event in the helper's context that saves it
+      var wh = new AgendaDataContext(DAT.ConnectionString).InsuranceContractSet.Where(n => n.ObjectSource == (int)insuranceType);
       e.Combo.Properties.DataSource = wh;
    }
 

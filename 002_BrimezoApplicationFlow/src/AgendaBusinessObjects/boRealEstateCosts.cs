@@ -131,9 +131,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         }
         private void cmbTransporter_OnBindingDataSource(object sender, BoLookBindingEventArgs e)
         {
-            // Reload before binding so properties added elsewhere appear in the combo.
-            DAT.Reload();
-            AgendaDataContext dc = (AgendaDataContext)DAT.DC;
+            // A context of its own shows properties added elsewhere, while the edited cost stays
+            // in the helper's context that saves it.
+            AgendaDataContext dc = new AgendaDataContext(DAT.ConnectionString);
             var data = from n in dc.RealEstateSet select n;
             e.Combo.Properties.DataSource = data;
         }

@@ -165,12 +165,11 @@ public class boTransportCosts : BaseBusinessObjects.AgendaEntity
    private void cmbTransporter_OnBindingDataSource(object sender, Controls.BOLookUpCombo.BoLookBindingEventArgs e)
    {
       //because we are in a "child" business object
-      //there is no defined binding at cmbBinder variable
-      DAT.Reload(); //<- this is a tricky code; please be attenton with it. 
-      //do not delete it because the code that binds the control is executed everytime
-      //this event is triggered. 
+      //there is no defined binding at cmbBinder variable;
+      //a context of its own shows vehicles added with "+", while the edited cost
+      //stays in the helper's context that saves it
 
-      AgendaDataContext ctx = (AgendaDataContext)DAT.DC;
+      AgendaDataContext ctx = new AgendaDataContext(DAT.ConnectionString);
       var trans = ctx.TransportSet.Select(n => n);
       e.Combo.Properties.DataSource = trans;
    }

@@ -71,17 +71,16 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         /// </summary>
         void txtOwner_OnBindingDataSource(object sender, BoLookBindingEventArgs e)
         {
-            // Reloads first so contacts added elsewhere are offered.
-            DAT.Reload();
-            var owners = ((AgendaDataContext)DAT.DC).ContactSet.Where(n => n.IsMember == true);
+            // A context of its own offers contacts added elsewhere and leaves the edited vehicle
+            // in the helper's context that saves it.
+            var owners = new AgendaDataContext(DAT.ConnectionString).ContactSet.Where(n => n.IsMember == true);
             e.Combo.Properties.DataSource = owners;
         }
 
         void txtKodPHM_OnBindingDataSource(object sender, BoLookBindingEventArgs e)
         {
-            // Reloads first so fuel types edited elsewhere show up.
-            DAT.Reload();
-            var fuels = (from n in ((AgendaDataContext)DAT.DC).FuelTypeSet select n);
+            // A context of its own shows fuel types edited elsewhere, as for the owners.
+            var fuels = (from n in new AgendaDataContext(DAT.ConnectionString).FuelTypeSet select n);
             e.Combo.Properties.DataSource = fuels;
         }
     }
