@@ -136,11 +136,11 @@ namespace Flow.Tests
             Assert.Equal(new object[] { 280m, fresh.TransportSet.Single(n => n.Name == "Dacia").ID, entry.ID }, new object[] { cost.TotalCurrencyValue, cost.TransportID, cost.DailyEvidenceID });
             Assert.Equal(280m, entry.CurrencyTotalDomestic);
         }
-        static void Post(long typeId, DETMoving kind, decimal domestic, string currency = null, decimal foreign = 0, decimal rate = 0)
+        static void Post(long typeId, DETMoving kind, decimal domestic, string currency = null, decimal foreign = 0, decimal rate = 0, decimal units = 1)
         {
             using (boDailyEvidence bo = new boDailyEvidence())
                 bo.InsertOrUpdateRecord(null, false, "x", false, false, DETSourceMoving.DailyEvidence, "X", typeId, kind, DETSubtype.ptNone,
-                    new DateTime(2024, 6, 1), rate, currency == null ? 0 : 1, domestic, foreign, currency, 0, null, null, null, null, null);
+                    new DateTime(2024, 6, 1), rate, currency == null ? 0 : units, domestic, foreign, currency, 0, null, null, null, null, null);
         }
 
         [Fact]
@@ -173,6 +173,9 @@ namespace Flow.Tests
             Agenda agenda = Env.NewAgenda();
             Post(0, DETMoving.CurrentMinus, 100);
             Post(0, DETMoving.CurrentMinus, 40, "CZK", 1000, 0.04m);
+            // a third currency quoted per 100 units, and an entry tagged with the old home currency
+            Post(0, DETMoving.CurrentMinus, 20, "HUF", 8000, 0.25m, 100);
+            Post(0, DETMoving.CurrentMinus, 10, "EUR", 10, 1);
             using (Dialogs d = new Dialogs(f =>
             {
                 frmAgendaSet settings = (frmAgendaSet)f;
@@ -198,6 +201,8 @@ namespace Flow.Tests
             Assert.Equal(2500m, entries[0].CurrencyTotalDomestic);
             // the entry kept in the new home currency swaps its sides
             Assert.Equal(new object[] { 1000m, 40m, "EUR" }, new object[] { entries[1].CurrencyTotalDomestic, entries[1].CurrencyTotalForeign, entries[1].CurrencyIsoCode });
+            Assert.Equal(new object[] { 500m, 0.0625m, 1m }, new object[] { entries[2].CurrencyTotalDomestic, entries[2].ExchangeRate, entries[2].CurrencyAmount });
+            Assert.Equal(new object[] { 250m, 10m, "EUR" }, new object[] { entries[3].CurrencyTotalDomestic, entries[3].CurrencyTotalForeign, entries[3].CurrencyIsoCode });
         }
         [Fact]
         public void CashJournalOpensOnItsLatestYearWithTheYearTabsInOrder()

@@ -518,7 +518,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
       {
         //this part of form was originally designes to work as change from domestic currency to foreign
         //when CurrencyCode is not equal to SourceCurrency (Home) we try to realy on this previous version
-        Decimal exRate = newValue * exrateField / domesticField;
+        Decimal exRate = newValue * exrateField / domesticField / (amountField > 0 ? amountField : 1);
 
         // A record in some third currency keeps its foreign amount; only the domestic side is
         // recalculated. The rate is rescaled by newValue / oldDomestic. For example, domestic 250
@@ -527,7 +527,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         amountField = 1;
         exrateField = exRate;
       }
-      else if (String.IsNullOrEmpty(CurrencyCode))
+      else if (String.IsNullOrEmpty(CurrencyCode) || CurrencyCode == this.SourceCurrency)
       {
         //only value converting
         foreignField = domesticField;
@@ -536,11 +536,9 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         CurrencyCode = this.SourceCurrency;
         domesticField = newValue;
         amountField = 1;
-        // Records whose code already equals SourceCurrency match none of these branches and leave
-        // ConvertFields unchanged, although some callers still rescale other fields on them
-        // through GetNewValue.
+        // Records whose code already equals SourceCurrency are converted by this branch as well.
         if (this.TargetAmount > 1)
-          exrateField = foreignField / (newValue / this.TargetAmount);
+          exrateField = newValue / foreignField;
         else
           exrateField = amountField / this.TargetExchangeRate;
       }
