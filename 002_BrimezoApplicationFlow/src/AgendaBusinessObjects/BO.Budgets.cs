@@ -72,7 +72,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
 
       ((frmKaBudgets)form.Card).lblBalance.Text = string.Empty;
 
-      form.Fields.DefineColumn("Title", true, 3, ResHelper.GetString("budget.name"), ((frmKaBudgets)form.Card).txtName, FormatCType.fctDateTime);
+      form.Fields.DefineColumn("Title", true, 3, ResHelper.GetString("budget.name"), ((frmKaBudgets)form.Card).txtName, FormatCType.fctNone);
       form.Fields.DefineColumn("BudgetTypeName", true, 4, ResHelper.GetString("budget.type"), null, FormatCType.fctNone);
       form.Fields.DefineColumn("EraName", true, 5, ResHelper.GetString("budget.era"), null, FormatCType.fctNone);
 
