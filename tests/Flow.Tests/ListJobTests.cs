@@ -450,19 +450,21 @@ namespace Flow.Tests
             DateTime day = new DateTime(2025, 3, 12);
             foreach (decimal r in new[] { 0.95m, 0.97m })
                 Env.Add(dc, new ExchangeRatesList { CurrencyIsoCode = "USD", HomeCurrencyIsoCode = "EUR", RateDate = day, Amount = 1, Rate = r }, "ExchangeRatesListSet");
-            decimal rate = 0;
+            decimal rate = 0, domestic = 0;
             using (boDailyEvidence bo = new boDailyEvidence())
             using (new Dialogs(f =>
             {
                 frmKaDennik c = (frmKaDennik)f;
                 c.txtDatum.DateTime = day;
                 c.ceSuma.CurrencyCode = "USD";
+                c.ceSuma.ForeignAmount = 100;
                 Dialogs.Raise(c.ceSuma.Controls.Find("txtMena", true)[0], "OnKeyDown", new KeyEventArgs(Keys.F7));
                 rate = c.ceSuma.CurrencyRate;
+                domestic = c.ceSuma.DomesticAmount;
                 c.DialogResult = DialogResult.Cancel;
             }))
                 AddEntry(bo, DETMoving.CurrentMinus);
-            Assert.Equal(0.97m, rate);
+            Assert.Equal(new[] { 0.97m, 97m }, new[] { rate, domestic });
         }
 
         [Fact]

@@ -224,6 +224,7 @@ namespace Brimezo.Application.Flow.Controls
                 {
                     CurrencyCount = row.Amount??1;
                     CurrencyRate = row.Rate ?? 0;
+                    CalcFromForeignAmount();
                 }
             }
         }
