@@ -100,17 +100,24 @@ namespace Brimezo.DataAccess.EntityModels
                 // the database again before the error is rethrown.
                 foreach (ObjectStateEntry entry in ctx.ObjectStateManager.GetObjectStateEntries(EntityState.Modified))
                 {
-                    ctx.Refresh(RefreshMode.StoreWins, entry);
+                    ctx.Refresh(RefreshMode.StoreWins, entry.Entity);
                 }
-                // Added entries are refreshed from the store as well; those with no EntityKey are
-                // deleted first.
+                // Added entries never reached the store, so they are taken out of the context;
+                // those with no EntityKey are deleted.
                 foreach (ObjectStateEntry entry in ctx.ObjectStateManager.GetObjectStateEntries(EntityState.Added))
                 {
+                    if (entry.State == EntityState.Detached)
+                    {
+                        continue;
+                    }
                     if (entry.EntityKey == null)
                     {
                         entry.Delete();
                     }
-                    ctx.Refresh(RefreshMode.StoreWins, entry);
+                    else
+                    {
+                        ctx.Detach(entry.Entity);
+                    }
                 }
                 // AcceptAllChanges clears the pending state, so the next Save on this context does
                 // not retry the failed changes.
