@@ -100,7 +100,7 @@ namespace Brimezo.GUI.Controls
 				// Values are compared as strings, so a stored int 5 matches the string "5", and a
 				// null argument compares as an empty string. The first match wins. With no match,
 				// the current selection is left as it was.
-				if (tempValue.Value.ToString() == (AItemData != null ? AItemData.ToString() : string.Empty))
+				if ((tempValue.Value != null ? tempValue.Value.ToString() : string.Empty) == (AItemData != null ? AItemData.ToString() : string.Empty))
 				{
 					SelectedIndex = II;
 					break;
