@@ -38,7 +38,7 @@ namespace Brimezo.GUI.Forms
 			// 
 			this.Progress.BackColor = System.Drawing.Color.White;
 			this.Progress.ForeColor = System.Drawing.Color.Linen;
-			this.Progress.Location = new System.Drawing.Point(122, 163);
+			this.Progress.Location = new System.Drawing.Point(122, 137);
 			this.Progress.Margin = new System.Windows.Forms.Padding(0);
 			this.Progress.Name = "Progress";
 			this.Progress.Size = new System.Drawing.Size(378, 10);
