@@ -36,6 +36,9 @@ namespace WizardBase
         lbox.Items.Add( coll[i].Name );
       }
 
+      edSvc.DropDownControl(lbox);
+      lbox.Dispose();
+
       return value;
     }
 
