@@ -170,7 +170,6 @@ namespace Brimezo.Homebanking
         {
             NumberFormatInfo NFI = new CultureInfo("en-US", false).NumberFormat;
             NFI.NumberDecimalSeparator = ".";
-            AData = new BankStatement();
             for (int i = 0; i < FResult.Count; i++)
             {
                 if (FResult[i].Name == "ref_account")
