@@ -60,9 +60,9 @@ namespace Brimezo.Homebanking.Homebank.SKK
                         p = buff.CDItem(6, separator);
                         // Field 6 is at least six digits, day then month then year, e.g.
                         // "05012015" becomes "05.01.2015"; a shorter value throws and aborts the
-                        // import. DateTime.Parse uses the current culture to read the dotted date.
+                        // import. The dotted date is read as day.month.year whatever the machine culture.
                         p = p.Substring(0, 2) + "." + p.Substring(2, 2) + "." + p.Substring(4);
-                        statement_item.StatementDate = DateTime.Parse(p);
+                        statement_item.StatementDate = DateTime.ParseExact(p, new string[] { "dd.MM.yyyy", "dd.MM.yy" }, System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None);
                         statement_item.DomesticValue = Convert.ToDecimal(buff.CDItem(8, separator), numberFormat);
                         // Zero counts as a debit; the sign is then dropped, as in the other
                         // importers.
