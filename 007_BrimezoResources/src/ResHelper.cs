@@ -33,8 +33,8 @@ namespace Brimezo.Resources
         private static string baseResourcesFolder = null;
         private static readonly xLangFileCollection xResourceFiles = new xLangFileCollection();
         /// <summary>
-        /// Maps language code to display name. It is not cleared on re-initialization, so loading
-        /// the same code again makes Add throw.
+        /// Maps language code to display name. It is cleared with the loaded files, so a second
+        /// initialization loads the same codes again.
         /// </summary>
         private static readonly Dictionary<string, string> availableLanguages = new Dictionary<string, string>();
         
@@ -147,6 +147,7 @@ namespace Brimezo.Resources
             InitResult result = InitResult.Success;
             currentLanguageId = defaultLanguageId;
             xResourceFiles.Clear();
+            availableLanguages.Clear();
 
             //load embedded resource
             foreach (string resourcePath in embeddedResourcePaths)
@@ -208,6 +209,7 @@ namespace Brimezo.Resources
         private static void LoadResourcesFromFolder(ref InitResult result)
         {
             xResourceFiles.Clear();
+            availableLanguages.Clear();
 
             string[] files = Directory.GetFiles(baseResourcesFolder, "*.xml");
 
