@@ -268,7 +268,7 @@ namespace Brimezo.Application.Flow
             this.Name = "frmKaEstateCost";
             this.Text = "# transport cost card";
             this.Load += new System.EventHandler(this.frmKaEstateCost_Load);
-            this.Activated += new System.EventHandler(this.frmKaNakupPHM_Activated);
+            this.Activated += new System.EventHandler(this.frmKaEstateCost_Activated);
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.tabsets, 0);
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).EndInit();

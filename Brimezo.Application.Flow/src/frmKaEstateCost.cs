@@ -40,7 +40,7 @@ namespace Brimezo.Application.Flow
 
         #region -> ValueChanged
 
-        private void frmKaNakupPHM_Activated(object sender, EventArgs e)
+        private void frmKaEstateCost_Activated(object sender, EventArgs e)
         {
             // Activated fires each time the card regains focus. The flag limits moving focus to
             // the date to the first activation.

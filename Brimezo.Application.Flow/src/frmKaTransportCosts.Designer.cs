@@ -242,7 +242,7 @@ namespace Brimezo.Application.Flow
             this.Name = "frmKaTransportCosts";
             this.Text = "# transport cost card";
             this.Load += new System.EventHandler(this.frmKaTransportCosts_Load);
-            this.Activated += new System.EventHandler(this.frmKaNakupPHM_Activated);
+            this.Activated += new System.EventHandler(this.frmKaTransportCosts_Activated);
             this.Controls.SetChildIndex(this.pnlButtons, 0);
             this.Controls.SetChildIndex(this.tabsets, 0);
             ((System.ComponentModel.ISupportInitialize)(this.pnlButtons)).EndInit();

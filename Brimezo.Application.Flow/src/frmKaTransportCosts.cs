@@ -46,7 +46,7 @@ namespace Brimezo.Application.Flow
 
         }
 
-        private void frmKaNakupPHM_Activated(object sender, EventArgs e)
+        private void frmKaTransportCosts_Activated(object sender, EventArgs e)
         {
             // Focus moves to the date only on the first activation, so returning to the form later
             // keeps the user's focus.

@@ -288,7 +288,7 @@ namespace Cyvivio
             this.btnExit.Id = 9;
             this.btnExit.ImageIndex = 26;
             this.btnExit.Name = "btnExit";
-            this.btnExit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
+            this.btnExit.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnExit_ItemClick);
             // 
             // HeaderImages
             // 
@@ -744,7 +744,7 @@ namespace Cyvivio
             this.btnCurrencyListReport.Caption = "# currency list";
             this.btnCurrencyListReport.Id = 71;
             this.btnCurrencyListReport.Name = "btnCurrencyListReport";
-            this.btnCurrencyListReport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnBankStatementReport_ItemClick);
+            this.btnCurrencyListReport.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCurrencyListReport_ItemClick);
             // 
             // pageEvidencia
             // 

@@ -392,7 +392,7 @@ namespace Cyvivio
             frmMain.RunBusiness(typeof(boPaymentTitles));
         }
 
-        private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
+        private void btnExit_ItemClick(object sender, ItemClickEventArgs e)
         {
             this.Close();
         }
@@ -597,7 +597,7 @@ namespace Cyvivio
 
         #endregion
 
-        private void btnBankStatementReport_ItemClick(object sender, ItemClickEventArgs e)
+        private void btnCurrencyListReport_ItemClick(object sender, ItemClickEventArgs e)
         {
             ReportManager.RunDirectReport(DirectReportType.ExchangeRatesList);
         }

@@ -20,7 +20,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
         public boRealEstateCosts() :
             base("RealEstateCostSet", typeof(RealEstateCost), GetFormHelper())
         {
-            ((frmKaEstateCost)FRM.Card).cmbReal.OnBindingDataSource += new EventHandler<BoLookBindingEventArgs>(cmbTransporter_OnBindingDataSource);
+            ((frmKaEstateCost)FRM.Card).cmbReal.OnBindingDataSource += new EventHandler<BoLookBindingEventArgs>(cmbReal_OnBindingDataSource);
             FRM.OnClearForm += new EventHandler(FRM_OnClearForm);
             // Strong delete is turned off for costs.
             AllowStrongDelete = false;
@@ -129,7 +129,7 @@ namespace Brimezo.Application.Flow.AgendaBusinessObjects
             FRM.Fields.DefineColumn("CostType", false, 0, "", ((frmKaEstateCost)FRM.Card).cmbType);
             return FRM;
         }
-        private void cmbTransporter_OnBindingDataSource(object sender, BoLookBindingEventArgs e)
+        private void cmbReal_OnBindingDataSource(object sender, BoLookBindingEventArgs e)
         {
             // A context of its own shows properties added elsewhere, while the edited cost stays
             // in the helper's context that saves it.
