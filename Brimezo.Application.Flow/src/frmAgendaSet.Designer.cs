@@ -140,7 +140,7 @@ namespace Brimezo.Application.Flow
             this.bntClearWorkplace.Size = new System.Drawing.Size(397, 27);
             this.bntClearWorkplace.TabIndex = 11;
             this.bntClearWorkplace.Text = "Vyčisti pracovný priestor";
-            this.bntClearWorkplace.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.bntClearWorkplace.Click += new System.EventHandler(this.bntClearWorkplace_Click);
             //
             // cmbSkinName
             // 

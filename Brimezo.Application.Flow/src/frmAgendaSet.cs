@@ -85,7 +85,7 @@ namespace Brimezo.Application.Flow
         {
         }
 
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void bntClearWorkplace_Click(object sender, EventArgs e)
         {
             // Both window and grid layouts are cleared, and only after the user answers Yes.
             if (GUI.Messages.ShowMessage(ResHelper.GetString("questions.clearworkspace"), MessageInfoType.Question) == DialogResult.Yes)
