@@ -17,7 +17,7 @@ namespace Brimezo.GUI.Controls
 				}
 				// Every item is assumed to be a ComboValue. An item added other than through
 				// AddItem makes this cast throw.
-				ComboValue selval = (ComboValue)(object)base.Properties.Items[SelectedIndex];
+				ComboValue selval = (ComboValue)base.Properties.Items[SelectedIndex];
 				return selval.Name;
 			}
 		}
@@ -30,7 +30,7 @@ namespace Brimezo.GUI.Controls
 				{
 					return null;
 				}
-				ComboValue selval = (ComboValue)(object)base.Properties.Items[SelectedIndex];
+				ComboValue selval = (ComboValue)base.Properties.Items[SelectedIndex];
 				return selval.Value;
 			}
 		}
@@ -43,7 +43,7 @@ namespace Brimezo.GUI.Controls
 				{
 					return null;
 				}
-				ComboValue selval = (ComboValue)(object)base.Properties.Items[SelectedIndex];
+				ComboValue selval = (ComboValue)base.Properties.Items[SelectedIndex];
 				return selval.AltValue;
 			}
 		}
@@ -95,8 +95,7 @@ namespace Brimezo.GUI.Controls
 		{
 			for (int II = 0; II < base.Properties.Items.Count; II++)
 			{
-				ComboValue tempValue = null;
-				tempValue = (ComboValue)(object)base.Properties.Items[II];
+				ComboValue tempValue = (ComboValue)base.Properties.Items[II];
 				// Values are compared as strings, so a stored int 5 matches the string "5", and a
 				// null argument compares as an empty string. The first match wins. With no match,
 				// the current selection is left as it was.
