@@ -124,10 +124,11 @@ if (sqlCommand.Connection == null)
 throw new CyvivioDataAccessException("Cannot execute direct command on null connection.");
 }
 
+bool opened = sqlCommand.Connection.State != ConnectionState.Open;
 try
 {
 //ako je connection zatvoren otvori je
-if (sqlCommand.Connection.State != ConnectionState.Open)
+if (opened)
 {
 sqlCommand.Connection.Open();
 }
@@ -140,8 +141,8 @@ throw new CyvivioDataAccessException(exc);
 }
 finally
 {
-// Closes even a connection that was already open when the call began.
-sqlCommand.Connection.Close();
+// Only a connection opened here is closed; one the caller opened stays open.
+if (opened) sqlCommand.Connection.Close();
 this.sqlCommand = null;
 }
 
@@ -169,10 +170,11 @@ if (sqlCommand.Connection == null)
 throw new CyvivioDataAccessException("Cannot execute direct command on null connection.");
 }
 
+bool opened = sqlCommand.Connection.State != ConnectionState.Open;
 try
 {
 //ako je connection zatvoren otvori je
-if (sqlCommand.Connection.State != ConnectionState.Open)
+if (opened)
 {
 sqlCommand.Connection.Open();
 }
@@ -184,7 +186,7 @@ throw new CyvivioDataAccessException(exc);
 }
 finally
 {
-sqlCommand.Connection.Close();
+if (opened) sqlCommand.Connection.Close();
 this.sqlCommand = null;
 }
 }

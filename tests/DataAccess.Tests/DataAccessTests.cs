@@ -108,6 +108,10 @@ namespace Brimezo.DataAccess.Tests
 			{
 				Assert.Equal(101, dc.GenID("Contact"));
 				Assert.Equal(3, dc.GenID("Bank"));
+				// A second context that takes a number in between is seen by the first one.
+				using (var other = new AgendaDataContext(cs))
+					Assert.Equal(4, other.GenID("Bank"));
+				Assert.Equal(5, dc.GenID("Bank"));
 			}
 		}
 
@@ -156,6 +160,21 @@ namespace Brimezo.DataAccess.Tests
 				dc.DeleteObject(loan);
 				dc.Save();
 				Assert.Equal(new[] { "Nájom" }, dc.DailyEvidenceTypeSet.Select(n => n.Title).ToArray());
+			}
+		}
+
+		[Fact]
+		public void DirectCommandsLeaveTheCallersOpenConnectionOpen()
+		{
+			using (var cn = new System.Data.SqlServerCe.SqlCeConnection(Server.GetConnectionString(Path.Combine(dir, "magenda.sdf"))))
+			{
+				NewAgenda();
+				cn.Open();
+				var insert = new DirectCommand("INSERT INTO ConstantSymbols (ID, Mark, Lock, Code) VALUES (@id, 0, 0, '0308')", cn);
+				insert.AddParameter("@id", 1);
+				Assert.True(insert.Execute());
+				Assert.Equal(1L, Convert.ToInt64(new DirectCommand("SELECT COUNT(*) FROM ConstantSymbols", cn).ExecuteScalar()));
+				Assert.Equal(System.Data.ConnectionState.Open, cn.State);
 			}
 		}
 

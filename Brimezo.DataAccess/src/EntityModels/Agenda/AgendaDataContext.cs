@@ -82,6 +82,9 @@ namespace Brimezo.DataAccess.EntityModels.Agenda
                 // First throws InvalidOperationException when the table has no generator row yet,
                 // and the catch below treats that as the signal to create one.
                 Generator g = GeneratorSet.Where(n => n.TableName == TableName).First() as Generator;
+                // Refresh reads the stored value again, so a number another context took since
+                // this one first read the row is not handed out twice.
+                this.Refresh(RefreshMode.StoreWins, g);
                 // No overflow check is made, so a value near Int64.MaxValue wraps silently when
                 // the project is compiled unchecked.
                 result = g.Value + Step;

@@ -40,6 +40,7 @@ namespace Brimezo.DataAccess.EntityModels.Info
                 // First throws InvalidOperationException when the table has no Generator row; the
                 // catch below relies on that to create the row.
                 Generator generator = GeneratorSet.Where(n => n.TableName == TableName).First();
+                this.Refresh(RefreshMode.StoreWins, generator);
                 // Example: stored Value 41 with Step 1 gives 42, which is both returned and
                 // written back.
                 value = generator.Value + Step;

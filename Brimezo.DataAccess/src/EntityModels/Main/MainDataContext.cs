@@ -195,6 +195,7 @@ namespace Brimezo.DataAccess.EntityModels.Main
 				n = (from g in this.GeneratorSet
                  where g.TableName == TableName
                  select g).First();
+                this.Refresh(RefreshMode.StoreWins, n);
 
                 RetVal = n.Value + Step;
 
