@@ -57,8 +57,9 @@ namespace Homebanking.Tests
 		[Fact]
 		public void DayWithoutList_GivesNoRates()
 		{
+			// The stand-in has no Czech list before its first fixing, so the download fails.
 			CurList cnb = new CurList();
-			Assert.True(EBankingManager.GetCurrencyList(eBankID.CNB, new DateTime(2008, 12, 31), cnb));
+			Assert.False(EBankingManager.GetCurrencyList(eBankID.CNB, new DateTime(2008, 12, 31), cnb));
 			Assert.Equal(0, cnb.Count);
 
 			CurList ecb = new CurList();

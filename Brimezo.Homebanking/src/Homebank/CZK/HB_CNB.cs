@@ -59,6 +59,11 @@ namespace Brimezo.Homebanking.Homebank.CZK
                     }
                 }
             }
+            else
+            {
+                // A failed download gives false; a list read without rates still gives true.
+                return false;
+            }
 
             return true;
         }

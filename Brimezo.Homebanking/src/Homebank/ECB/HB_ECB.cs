@@ -61,6 +61,12 @@ namespace Brimezo.Homebanking.Homebank.ECB
                     AData.items.AddRange(newRates);          
                 }                
             }
+            else
+            {
+                // A failed download gives false; only a day without a fixing gives true with
+                // nothing added.
+                return false;
+            }
             return true;
         }
     }

@@ -73,8 +73,12 @@ namespace Brimezo.Homebanking.Homebank.SKK
                 }
 
             }
-            // Returns true even when the download failed, so callers cannot tell an empty list
-            // from a missing one.
+            else
+            {
+                // A failed download, or no file for the date, gives false; a file read without
+                // rates still gives true.
+                return false;
+            }
             return true;
         }
     }
