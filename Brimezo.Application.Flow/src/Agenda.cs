@@ -660,6 +660,10 @@ namespace Brimezo.Application.Flow
                             ag.NationalBank = novaAgenda.rgStahujKurzy.EditValue.ToString();
                             ag.LoadAgendaValues();
                         }
+                        else
+                        {
+                            return null;
+                        }
                         return ag;
                     }
                 }

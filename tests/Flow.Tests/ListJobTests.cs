@@ -55,6 +55,24 @@ namespace Flow.Tests
             Assert.Equal("CZK", agenda.CurrencyCode);
             Assert.Equal("cnb", agenda.NationalBank);
             Assert.True(agenda.Login("jana", ""));
+
+            // the name's folder holds an agenda of a newer version, which the update refuses
+            string file = Path.Combine(CyvivioEnvironment.Directories.DataDirectory + "Novsia", "magenda.sdf");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            using (var updater = new Brimezo.DataAccess.AgendaUpdater(Brimezo.DataAccess.Server.GetAgendaConnectionString(file), file))
+                updater.Update();
+            new AgendaDataContext(Brimezo.DataAccess.Server.GetAgendaConnectionString(file)).IniWrite(0, 0, "33");
+            using (Dialogs d = new Dialogs(f =>
+            {
+                frmKaNovaAgenda card = (frmKaNovaAgenda)f;
+                card.lblNazovAgendy.Text = "Novsia";
+                card.lblAdminMeno.Text = "jana";
+                card.btnOK.PerformClick();
+            }))
+            {
+                Assert.Null(Agenda.CreateNew());
+                Assert.Equal(new[] { ResHelper.GetString("errors.update", "AGENDA") }, d.Messages);
+            }
         }
 
         [Fact]
