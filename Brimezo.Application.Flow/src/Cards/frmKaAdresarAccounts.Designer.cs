@@ -239,7 +239,7 @@ namespace Brimezo.Application.Flow.Cards
 			this.txtIBAN.EnterMoveNextControl = true;
 			this.txtIBAN.Location = new System.Drawing.Point(213, 117);
 			this.txtIBAN.Name = "txtIBAN";
-			this.txtIBAN.Properties.MaxLength = 20;
+			this.txtIBAN.Properties.MaxLength = 34;
 			this.txtIBAN.Size = new System.Drawing.Size(72, 20);
 			this.txtIBAN.TabIndex = 34;
 			// 
